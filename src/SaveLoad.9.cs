@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.Advertisements;
+using Facebook.Unity;
+using UnityEngine.SceneManagement;
+using System.Security.Cryptography;
+
+public partial class SaveLoad : MonoBehaviour {
+	public partial class PlayerData{
+	}
+}
