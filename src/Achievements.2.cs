@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// Drives the achievements screen. Each animal index k maps to panel k, with text, badge image and
 /// progress bar k, and to stars 3k to 3k + 2.
 /// </summary>
-public class Achievements : MonoBehaviour
+public partial class Achievements : MonoBehaviour
 {
 	/// <summary>
 	/// Fills in every unlocked animal's panel: the goal text, the bar, the badge and the stars. It

@@ -4,7 +4,6 @@ using UnityEngine.UI;
 using System;
 using GooglePlayGames;
 using UnityEngine.SocialPlatforms;
-using UnityEngine.SocialPlatforms.GameCenter;
 
 public partial class Achievements : MonoBehaviour
 {

@@ -490,6 +490,74 @@ public partial class Achievements : MonoBehaviour
 		mysteryAchievementImage[3].sprite = mysteryAchievementSprite[3];
 	}
 
+	void Start()
+	{
+		// Every award writes its sprite through myImageComponent, the pop-up's image.
+		myImageComponent = achievementImage.GetComponent<Image>();
+		StartCoroutine("AchievementsMethod");
+	}
+
+	public void AchievementsMethod2Start()
+	{
+		StartCoroutine("AchievementsMethod2");
+	}
+
+	public void AchievementsMethod2Stop()
+	{
+		StopCoroutine("AchievementsMethod2");
+	}
+
+	public void AchievementsMethod3Start()
+	{
+		StartCoroutine("AchievementsMethod3");
+	}
+
+	public void AchievementsMethod3Stop()
+	{
+		StopCoroutine("AchievementsMethod3");
+	}
+
+	/// <summary>
+	/// Blanks the badge description that IntegerPicker writes, so the menu opens with none shown.
+	/// </summary>
+	public void achievementDescriptionBlank()
+	{
+		achievementDescriptionDisplay2.text = string.Empty;
+	}
+
+	/// <summary>
+	/// Puts the animals view and the mystery entries back to a new game's state. The refresh loop
+	/// only ever lights stars and opens panels, so they are put out and closed here; panel 0 stays open.
+	/// </summary>
+	public void ResetAchievementPanels()
+	{
+		for (i = 1; i < animalPanel.Length; i++)
+		{
+			animalPanel[i].SetActive(false);
+		}
+		for (i = 0; i < star.Length; i++)
+		{
+			star[i].sprite = starDim;
+		}
+		for (i = 0; i < mysteryAchievementImage.Length; i++)
+		{
+			mysteryAchievementImage[i].sprite = unknownAchievementSprite;
+			mysteryAchievementTitle[i].SetActive(false);
+			mysteryAchievementDescription[i].SetActive(false);
+		}
+	}
+
+	/// <summary>
+	/// Puts out every goal star, which the goals loop never does itself.
+	/// </summary>
+	public void ResetGoalAchievements()
+	{
+		for (i = 0; i < starGoals.Length; i++)
+		{
+			starGoals[i].sprite = starDim;
+		}
+	}
+
 	public void AchievementUIUpdateStart()
 	{
 		StartCoroutine("AchievementUIUpdate"); //Starts the Endless Update function
@@ -696,7 +764,7 @@ public partial class Achievements : MonoBehaviour
 	{
 		// This adds the value set by AchievementRewardSetup, so Setup has to run before each claim
 		// or the old value is paid again.
-		Money.science += ((float)achievementRewardValue);
+		Money.science += (achievementRewardValue);
 		money.GemUpdate();
 		rewardsClaimed++;
 

@@ -1918,6 +1918,6 @@ public partial class SaveLoad : UnityEngine.MonoBehaviour
         this.stats.animalUnlockedOnce[39] = false;
         BuySell.free250GemsUsed = false;
         googlePlayNoAutoSignIn = false;
-        this.bottomPanelLargeActive = false;
+        SaveLoad.bottomPanelLargeActive = false;
     }
 }

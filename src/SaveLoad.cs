@@ -6,8 +6,6 @@ using System.Security.Cryptography;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 using UnityEngine.SocialPlatforms;
-using UnityEngine.SocialPlatforms.GameCenter;
-using Boomlagoon.JSON;
 using Facebook.Unity;
 using UnityEngine.UI;
 using UnityEngine.Purchasing;
