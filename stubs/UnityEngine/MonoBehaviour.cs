@@ -135,10 +135,11 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Ends every coroutine and sets the clock back, for a new scene.</summary>
+        /// <summary>Ends every coroutine, drops every object and sets the clock back, for a new scene.</summary>
         public static void Clear()
         {
             running.Clear();
+            Object.live.Clear();
             time = 0;
             frame = 0;
             Time.timeScale = 1f;

@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        static readonly List<Object> live = new List<Object>();
+        internal static readonly List<Object> live = new List<Object>();
 
         public string name;
 
@@ -89,9 +89,10 @@ namespace UnityEngine
             return default(T);
         }
 
-        public IEnumerable<Component> GetComponents()
+        /// <summary>The components of type T that the object holds; none is added.</summary>
+        public T[] GetComponents<T>()
         {
-            return components;
+            return components.OfType<T>().ToArray();
         }
     }
 
