@@ -28,6 +28,11 @@ public class AnimalRequirement : MonoBehaviour
 			spider.spBoostCost *= (1 - Build.animalUpgradePricePermBoost);
 			spider.encBoostCost *= (1 - Build.animalUpgradePricePermBoost);
 			Stats.speciesOwned += 1;
+			if (stats.animalUnlockedOnce[1] == false)
+			{
+				stats.animalsUnlockedOnce++;
+				stats.animalUnlockedOnce[1] = true;
+			}
 			panel2.SetActive(true);
 			unlockPanel.SetActive(false);
 			// The tutorial steps and the mating-rate change happen only when no zoo has been sold

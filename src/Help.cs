@@ -1391,7 +1391,7 @@ public class Help : MonoBehaviour
     {
         if (help5Shown == false)
         {
-            StopCoroutine("HelpClose");
+            StopCoroutine("HelpCloseRoutine");
             yield return new WaitForSeconds(2f);
             help5Shown = true;
             helpActive = true;

@@ -107,7 +107,6 @@ public class ItemManager : MonoBehaviour
         else if (a < deathRate && count > 0 && a > birthRate)
         {
             count--;
-            animalsDead++;
             uiUpdates.BirthRateUpdate();
             uiUpdates.DeathRateUpdate();
             countDisplay.text = count.ToString("#,###0") + " / " + maxCount.ToString("#,###0");

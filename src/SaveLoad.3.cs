@@ -1164,7 +1164,7 @@ public partial class SaveLoad : MonoBehaviour {
 																																elephant.animalsBorn = data.elephantBorn;
 																																elephant.animalsDead = data.elephantDead;
 																																elephant.animalsBought = data.elephantBought;
-																																elephant.animalsSold = data.elephantBought;
+																																elephant.animalsSold = data.elephantSold;
 																																if (Stats.speciesOwned >= 32) {
 																																	panel[75].SetActive(false);
 																																	panel[76].SetActive(true);

@@ -847,6 +847,7 @@ public partial class SaveLoad : MonoBehaviour
         jaguar.cost = 20000000000000f;
         jaguar.baseCost = 20000000000000f;
         jaguar.maxCount = 100;
+        jaguar.brBoostLevel = 0;
         jaguar.drBoostLevel = 0;
         jaguar.spBoostLevel = 0;
         jaguar.encBoostLevel = 0;

@@ -1551,7 +1551,7 @@ public partial class SaveLoad : UnityEngine.MonoBehaviour
         this.boosts.animalDonationBoostTotalCount = 0;
         this.boosts.visitorBoostCountThisZoo = 0;
         this.boosts.birthRateBoostCountThisZoo = 0;
-        this.boosts.animalDonationBoostTotalCount = 0;
+        this.boosts.animalDonationBoostCountThisZoo = 0;
         // The mating speed is recomputed only after matingBoost has been set to 0, so the result
         // leaves out the old timed boost.
         this.boosts.MatingSpeedCalc();

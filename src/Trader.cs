@@ -1218,10 +1218,6 @@ public class Trader : MonoBehaviour
             dif3_3 = dif3_3Fix;
         }
 
-        // This line sets dif3_3 again to the unscaled power value, so the band scaling above has
-        // no effect on slot 3's counts.
-        dif3_3 = Mathf.Pow(100, ((Stats.speciesOwned - 1 - randomAnimal3) / 10f) + 1.1f);
-
         dif1_3 = dif3_3 * .6f;  
         dif2_3 = dif3_3 * .8f;  
         dif4_3 = dif3_3 * 1.2f;
