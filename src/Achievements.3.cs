@@ -1827,7 +1827,7 @@ public partial class Achievements : MonoBehaviour
 				StartCoroutine("AchievementDisplay");
 			}
 			
-			if (totalAnimalsBorn >= 25000 && achievementAnimalsBorn2 == false)
+			if (totalAnimalsBorn >= 50000 && achievementAnimalsBorn2 == false)
 			{
 				achievementAnimalsBorn2 = true;
 				achievementTitleDisplay.text = "Achievement";
@@ -1837,7 +1837,7 @@ public partial class Achievements : MonoBehaviour
 				StartCoroutine("AchievementDisplay");
 			}
 			
-			if (totalAnimalsBorn >= 100000 && achievementAnimalsBorn3 == false)
+			if (totalAnimalsBorn >= 250000 && achievementAnimalsBorn3 == false)
 			{
 				achievementAnimalsBorn3 = true;
 				achievementTitleDisplay.text = "Achievement";
@@ -1847,7 +1847,7 @@ public partial class Achievements : MonoBehaviour
 				StartCoroutine("AchievementDisplay");
 			}
 			
-			if (totalAnimalsBorn >= 500000 && achievementAnimalsBorn4 == false)
+			if (totalAnimalsBorn >= 1000000 && achievementAnimalsBorn4 == false)
 			{
 				achievementAnimalsBorn4 = true;
 				achievementTitleDisplay.text = "Achievement";
@@ -2020,7 +2020,7 @@ public partial class Achievements : MonoBehaviour
 					// in and the condition holds, the same 100% progress is sent again on every
 					// pass. The callback only logs the result, so a failed report is simply
 					// retried on the next pass.
-					PlayGamesPlatform.Instance.ReportProgress("YOUR_ACHIEVEMENT_ID_SPECIES_OWNED", 100.0, (bool success) =>
+					PlayGamesPlatform.Instance.ReportProgress(GPGSIds.achievement_animal_collector_apprentice, 100.0, (bool success) =>
                     {
                         //SUCCESS VALUES ARE "TRUE" & "FALSE";           
 						Debug.Log("Species Owned = 5 " + success);
@@ -2034,7 +2034,7 @@ public partial class Achievements : MonoBehaviour
 				{
 					// This is reported on every pass while the zoo is open and the player is
 					// signed in.
-					PlayGamesPlatform.Instance.ReportProgress("YOUR_ACHIEVEMENT_ID_OPEN_FOR_BUSINESS", 100.0, (bool success) =>
+					PlayGamesPlatform.Instance.ReportProgress(GPGSIds.achievement_open_for_business, 100.0, (bool success) =>
                     {
                         //SUCCESS VALUES ARE "TRUE" & "FALSE";           
 						Debug.Log("Open for Business " + success);
@@ -2045,7 +2045,7 @@ public partial class Achievements : MonoBehaviour
 				if(monkeyApocalypseEndImprovement.count >= 1)
 				{
 					// This is sent again on every pass once the improvement count reaches one.
-					PlayGamesPlatform.Instance.ReportProgress("YOUR_ACHIEVEMENT_ID_ROBOMONKEY_START", 100.0, (bool success) =>
+					PlayGamesPlatform.Instance.ReportProgress(GPGSIds.achievement_robot_monkey, 100.0, (bool success) =>
                     {
                         //SUCCESS VALUES ARE "TRUE" & "FALSE";           
 						Debug.Log("RoboMonkey Start " + success);

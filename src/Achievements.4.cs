@@ -416,7 +416,7 @@ public partial class Achievements : MonoBehaviour
 		// This is sent again on every call once one zoo has been sold.
 		if (Social.localUser.authenticated && Stats.zoosSold >= 1)
 		{
-			PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_ZOOS_SOLD", 100, (bool success) =>
+			PlayGamesPlatform.Instance.ReportProgress(GPGSIds.achievement_sell_your_zoo, 100, (bool success) =>
 				{
 					Debug.Log("Zoos Sold " + success);
 				});

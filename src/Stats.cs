@@ -105,6 +105,7 @@ public class Stats : MonoBehaviour
     public ItemManager[] animal;
     public Money money;
     public Trader trader;
+    public Achievements achievements;
     public bool cthulhuActive;
     public static float weight;
     public static float weightMax;
@@ -771,6 +772,7 @@ public class Stats : MonoBehaviour
             gameEndPanel.SetActive(true);
             gameEndPanel.transform.SetAsLastSibling();
             beatGame = true;
+            achievements.ConquerWorldAchievement();
         }
     }
 
