@@ -1,4 +1,5 @@
-// Test helper: each test loads the player's scene with a save folder of its own and drives it on the fast clock.
+// Test helper: each test loads the player's scene with a save folder of its own and drives it on the
+// fast clock. Any exception that a message or coroutine printed fails the test.
 using System;
 using System.IO;
 using UnityEngine;
@@ -10,9 +11,12 @@ public abstract class Zoo : IDisposable
 {
     protected readonly string saveFolder = Path.Combine(Path.GetTempPath(), "zoo-test-" + Guid.NewGuid().ToString("N"));
     protected Scene scene;
+    readonly StringWriter console = new StringWriter();
+    readonly TextWriter standardOutput = Console.Out;
 
     protected Zoo()
     {
+        Console.SetOut(console);
         UnityEngine.Random.InitState(1);
         scene = Scene.Load(saveFolder);
         scene.Changes();
@@ -21,13 +25,23 @@ public abstract class Zoo : IDisposable
     /// <summary>Quits and starts the game again on the same save folder.</summary>
     protected void Restart()
     {
-        scene.Do("quit");
+        Do("quit");
         scene = Scene.Load(saveFolder);
         scene.Changes();
     }
 
+    /// <summary>Runs a command line as the player does and returns what it printed and changed.</summary>
+    protected string Do(string line)
+    {
+        var output = scene.Do(line);
+        Assert.DoesNotContain("Exception:", output);
+        return output;
+    }
+
     public void Dispose()
     {
+        Console.SetOut(standardOutput);
         Directory.Delete(saveFolder, true);
+        Assert.DoesNotContain("Exception:", console.ToString());
     }
 }
