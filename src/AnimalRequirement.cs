@@ -42,8 +42,8 @@ public class AnimalRequirement : MonoBehaviour
 				help.HelpSpiderStart();
 				help.TutorialEndStart();
 				SpeedControl.matingRatePermBoost = SpeedControl.matingRatePermBoost - 0.1f;
-				boosts.MatingSpeedCalc();
 			}
+			boosts.MatingSpeedCalc();
 			spider.costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(spider.cost, false);
 			// Sell price is 80% of the cost, scaled by the permanent sell boost.
 			spider.sellPrice = spider.cost * 0.8f * Build.sellPricePermBoost;

@@ -148,9 +148,9 @@ public class BuySell : MonoBehaviour
 
             itemManager.countDisplay.text = (itemManager.count).ToString("#,###0") + " / " + (itemManager.maxCount).ToString("#,###0");
 
-            // Re-pins the boost after the recalculation above wrote over it, matching the species
-            // by its index as the last one owned.
-            if (itemManager.animalNumber == Stats.speciesOwned - 1 && Boosts.animalBoostActive == true)
+            // Re-pins the boost after the recalculation above wrote over it, matching the boosted
+            // species as Buy does.
+            if (itemManager.animalNumber == Boosts.animalBoostAnimal && Boosts.animalBoostActive == true)
                 {
                 itemManager.birthRate = 100;
                 }

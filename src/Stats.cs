@@ -994,6 +994,7 @@ public class Stats : MonoBehaviour
     public void CthulhuReset()
     {
         cthulhuActive = false;
+        sacrificeToggleOn = false;
         cthulhuBottomPanelButton.SetActive(false);
         weightSummarySliderObject.SetActive(false);
         sacrificeToggleObject.SetActive(false);
