@@ -51,6 +51,7 @@ public class Scene
     readonly Dictionary<string, object> sharedFields = new Dictionary<string, object>();
     readonly Dictionary<Text, string> shownTexts = new Dictionary<Text, string>();
     readonly Dictionary<GameObject, bool> shownObjects = new Dictionary<GameObject, bool>();
+    readonly Dictionary<AudioSource, string> heardSources = new Dictionary<AudioSource, string>();
     readonly StringBuilder output = new StringBuilder();
 
     /// <summary>How `wait N` lets time pass; the fast clock unless the player runs in real time.</summary>
@@ -134,20 +135,24 @@ public class Scene
             }
         }
 
-        foreach (var script in singles.Values)
-        {
-            Wire(script, script.name, true);
-        }
         foreach (var item in species)
         {
             Wire(item, item.name, false);
             item.textColorChanger = item.countDisplay.gameObject.AddComponent<TextColorChanger>();
             Wire(item.textColorChanger, item.name + ".textColorChanger", false);
         }
+        foreach (var script in singles.Values)
+        {
+            Wire(script, script.name, true);
+        }
         foreach (var build in cashBuilds.Concat(permanentBuilds))
         {
             Wire(build, build.name, false);
         }
+        // The improvements' price texts that UIUpdates refreshes are the improvements' own, and the
+        // welcome panel that UIManager slides away is the one SaveLoad shows.
+        Get<UIUpdates>().costDisplay = cashBuilds.Select(b => b.costDisplay).ToArray();
+        Get<UIManager>().welcomePanel1 = Get<SaveLoad>().welcomeScreenPanel;
     }
 
     static IEnumerable<FieldInfo> FieldsOfType(Type owner, Type fieldType)
@@ -342,8 +347,13 @@ public class Scene
                 SendToAll("OnApplicationQuit");
                 return;
         }
-        var target = Components().FirstOrDefault(c => c.name == words[0] && !(c is TextColorChanger))
+        Object target = Components().FirstOrDefault(c => c.name == words[0] && !(c is TextColorChanger))
             ?? Components().FirstOrDefault(c => string.Equals(c.name, words[0], StringComparison.OrdinalIgnoreCase));
+        if (target == null)
+        {
+            // A button may also act on a scene object itself, as a tab button shows its panel.
+            target = Object.FindObjectsOfType<GameObject>(true).FirstOrDefault(g => g.name == words[0]);
+        }
         if (target == null)
         {
             Console.WriteLine("No object named " + words[0]);
@@ -371,7 +381,7 @@ public class Scene
             Console.WriteLine(target.name + " has no button method " + words[next] + (argument == null ? "()" : "(argument)"));
             return;
         }
-        var buttons = target.gameObject.GetComponents<Button>();
+        var buttons = (target as GameObject ?? ((Component)target).gameObject).GetComponents<Button>();
         if (buttons.Length > 0 && !buttons[0].interactable)
         {
             Console.WriteLine(target.name + " button is not interactable");
@@ -382,9 +392,9 @@ public class Scene
     }
 
     /// <summary>Sets a field that a button carries: a species, improvement or script by name, an input's text, or a plain value.</summary>
-    bool SetField(MonoBehaviour target, string name, string value)
+    bool SetField(Object target, string name, string value)
     {
-        var field = target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public);
+        var field = target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public);
         if (field == null)
         {
             Console.WriteLine(target.name + " has no field " + name);
@@ -421,7 +431,7 @@ public class Scene
         return type.IsEnum ? Enum.Parse(type, value) : System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
     }
 
-    /// <summary>What was printed, then every Text whose content changed and every object shown or hidden since the last call.</summary>
+    /// <summary>What was printed, then every Text whose content changed, every object shown or hidden and every sound source changed since the last call.</summary>
     public string Changes()
     {
         var changes = output.ToString();
@@ -444,6 +454,16 @@ public class Scene
                 lines.AppendLine(gameObject.name + (gameObject.activeSelf ? " shown" : " hidden"));
             }
             shownObjects[gameObject] = gameObject.activeSelf;
+        }
+        foreach (var source in Object.FindObjectsOfType<AudioSource>(true))
+        {
+            string sound = (source.clip == null ? "no clip" : source.clip.name) + (source.isPlaying ? ", playing" : string.Empty) + (source.mute ? ", muted" : string.Empty);
+            string before;
+            if (heardSources.TryGetValue(source, out before) && before != sound)
+            {
+                lines.AppendLine(source.name + ": " + sound);
+            }
+            heardSources[source] = sound;
         }
         return lines.ToString();
     }

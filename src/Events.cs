@@ -430,7 +430,6 @@ public class Events : MonoBehaviour
 
     /// <summary>
     /// Checks every 15 seconds, so an event lasts between 2 minutes and about 2 minutes 15 seconds.
-    /// It resets both boosts to 1 and not 0.
     /// </summary>
     public IEnumerator EventTimer()
         {
@@ -440,8 +439,8 @@ public class Events : MonoBehaviour
                 {
                 // randomAnimal is read now and not when the event started, so an overlapping event
                 // would change which species is reset.
-                animal[randomAnimal].birthRateEventBoost = 1f;
-                animal[randomAnimal].deathRateEventBoost = 1f;
+                animal[randomAnimal].birthRateEventBoost = 0f;
+                animal[randomAnimal].deathRateEventBoost = 0f;
 
                 animal[randomAnimal].birthBoostText.SetActive(false);
                 animal[randomAnimal].deathBoostText.SetActive(false);

@@ -159,6 +159,7 @@ public class UIUpdates : MonoBehaviour {
 
 	public void StopImprovementUIUpdate ()
 	{
+		build [0].StopUpdate ();
 		for (j = 0; j <= 21; j++)
 		{
 			if (build[j].count > 0)

@@ -113,7 +113,8 @@ public class Visitors : MonoBehaviour
 
     public void VisitorRestart()
     {
-        // Each call starts one more AutoTick loop, and every running loop credits income.
-        StartCoroutine(AutoTick());
+        // Only one AutoTick loop credits income: a running one is stopped before the new one starts.
+        StopCoroutine("AutoTick");
+        StartCoroutine("AutoTick");
     }
 }

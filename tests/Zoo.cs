@@ -1,7 +1,11 @@
 // Test helper: each test loads the player's scene with a save folder of its own and drives it on the
-// fast clock. Any exception that a message or coroutine printed fails the test.
+// fast clock, as a new start of the game: the scripts' and stand-ins' static fields are set back to
+// their first values. Any exception that a message or coroutine printed fails the test.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -9,6 +13,13 @@ using Xunit;
 
 public abstract class Zoo : IDisposable
 {
+    static readonly Dictionary<FieldInfo, object> firstValues = new[] { typeof(SaveLoad).Assembly, typeof(UnityEngine.Object).Assembly }
+        .SelectMany(a => a.GetTypes())
+        .Where(t => !t.ContainsGenericParameters)
+        .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+        .Where(f => !f.IsLiteral && !f.IsInitOnly)
+        .ToDictionary(f => f, f => f.GetValue(null));
+
     protected readonly string saveFolder = Path.Combine(Path.GetTempPath(), "zoo-test-" + Guid.NewGuid().ToString("N"));
     protected Scene scene;
     readonly StringWriter console = new StringWriter();
@@ -17,6 +28,15 @@ public abstract class Zoo : IDisposable
     protected Zoo()
     {
         Console.SetOut(console);
+        Start();
+    }
+
+    void Start()
+    {
+        foreach (var field in firstValues)
+        {
+            field.Key.SetValue(null, field.Value);
+        }
         UnityEngine.Random.InitState(1);
         scene = Scene.Load(saveFolder);
         scene.Changes();
@@ -26,8 +46,7 @@ public abstract class Zoo : IDisposable
     protected void Restart()
     {
         Do("quit");
-        scene = Scene.Load(saveFolder);
-        scene.Changes();
+        Start();
     }
 
     /// <summary>Runs a command line as the player does and returns what it printed and changed.</summary>
