@@ -28,10 +28,11 @@ public abstract class Zoo : IDisposable
     protected Zoo()
     {
         Console.SetOut(console);
-        Start();
+        Load();
     }
 
-    void Start()
+    /// <summary>Starts the game on this test's save folder.</summary>
+    protected void Load()
     {
         foreach (var field in firstValues)
         {
@@ -46,7 +47,7 @@ public abstract class Zoo : IDisposable
     protected void Restart()
     {
         Do("quit");
-        Start();
+        Load();
     }
 
     /// <summary>Runs a command line as the player does and returns what it printed and changed.</summary>
