@@ -65,10 +65,6 @@ namespace GooglePlayGames
         public void ReportProgress(string achievementID, double progress, Action<bool> callback)
         {
             reportedProgress[achievementID] = progress;
-            if (DebugLogEnabled)
-            {
-                Debug.Log("Play Games: progress " + progress + " on " + achievementID);
-            }
             callback(true);
         }
 
