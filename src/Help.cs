@@ -1384,7 +1384,7 @@ public class Help : MonoBehaviour
     }
 
     /// <summary>
-    /// Shown once. It stops any HelpClose coroutine by name before claiming the panel without
+    /// Shown once. It stops any HelpCloseRoutine by name before claiming the panel without
     /// waiting on helpActive, so it can draw over another message.
     /// </summary>
     public IEnumerator PermanentUpgradeHelp()
