@@ -41,7 +41,6 @@ namespace UnityEngine
     {
         public static float timeScale = 1f;
 
-        public static float time { get { return (float)Host.time; } }
     }
 
     public static class Input
@@ -114,7 +113,6 @@ namespace UnityEngine
 
         public Color(float r, float g, float b) : this(r, g, b, 1f) { }
 
-        public override string ToString() { return string.Format("RGBA({0:F3}, {1:F3}, {2:F3}, {3:F3})", r, g, b, a); }
     }
 
     public struct Vector2
@@ -155,6 +153,5 @@ namespace UnityEngine
 
         public void SetBool(string name, bool value) { bools[name] = value; }
 
-        public bool GetBool(string name) { bool value; return bools.TryGetValue(name, out value) && value; }
     }
 }

@@ -85,7 +85,7 @@ namespace UnityEngine
     {
         static readonly List<Coroutine> running = new List<Coroutine>();
 
-        /// <summary>Game time in seconds since the scene started (Time.time).</summary>
+        /// <summary>Game time in seconds since the scene started.</summary>
         public static double time { get; private set; }
 
         /// <summary>Frames stepped since the scene started.</summary>

@@ -21,16 +21,6 @@ namespace UnityEngine
         {
             return live.OfType<T>().Where(o => includeInactive || !(o is Component c) || c.gameObject.activeSelf).ToArray();
         }
-
-        public static void Destroy(Object obj)
-        {
-            live.Remove(obj);
-        }
-
-        public override string ToString()
-        {
-            return name;
-        }
     }
 
     public class GameObject : Object
@@ -43,8 +33,6 @@ namespace UnityEngine
             this.name = name;
             AddComponent<Transform>();
         }
-
-        public GameObject() : this("GameObject") { }
 
         public Transform transform { get { return GetComponent<Transform>(); } }
 
