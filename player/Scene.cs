@@ -52,7 +52,6 @@ public class Scene
     readonly Dictionary<Text, string> shownTexts = new Dictionary<Text, string>();
     readonly Dictionary<GameObject, bool> shownObjects = new Dictionary<GameObject, bool>();
     readonly Dictionary<AudioSource, string> heardSources = new Dictionary<AudioSource, string>();
-    readonly StringBuilder output = new StringBuilder();
 
     /// <summary>How `wait N` lets time pass; the fast clock unless the player runs in real time.</summary>
     public Action<float> Wait;
@@ -320,8 +319,7 @@ public class Scene
         {
             Console.SetOut(console);
         }
-        output.Append(printed);
-        return Changes();
+        return printed + Changes();
     }
 
     void Command(string[] words)
@@ -431,12 +429,10 @@ public class Scene
         return type.IsEnum ? Enum.Parse(type, value) : System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
     }
 
-    /// <summary>What was printed, then every Text whose content changed, every object shown or hidden and every sound source changed since the last call.</summary>
+    /// <summary>Every Text whose content changed, every object shown or hidden and every sound source changed since the last call.</summary>
     public string Changes()
     {
-        var changes = output.ToString();
-        output.Clear();
-        var lines = new StringBuilder(changes);
+        var lines = new StringBuilder();
         foreach (var text in Object.FindObjectsOfType<Text>(true))
         {
             string before;
