@@ -1723,6 +1723,8 @@ public class Help : MonoBehaviour
         tutorialDecisionClicked = true;
         tutorialSkipped = true;
         TutorialCompleted = true;
+        dummyPanel.SetActive(false);
+        spiderPanel.SetActive(true);
     }
 
     public void UpgradeClickedBool()

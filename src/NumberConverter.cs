@@ -1,6 +1,7 @@
 /// <summary>
-/// Turns a number into its display text: "#,###0" below a million, then three decimals with the
-/// short scale name (Mil, Bil, Tri, q, Q, s, S, O, N, D), as Visitors.VisitorUIUpdate shows visitors.
+/// Turns a number into its display text: up to two decimals below a thousand (an income of $0.2
+/// per visitor, a weight below one), "#,###0" below a million, then three decimals with the short
+/// scale name (Mil, Bil, Tri, q, Q, s, S, O, N, D), as Visitors.VisitorUIUpdate shows visitors.
 /// </summary>
 public class NumberConverter
 {
@@ -20,9 +21,8 @@ public class NumberConverter
     }
 
     /// <summary>
-    /// A weight (Cthulhu's and the sacrifice prices) keeps up to two decimals below a thousand,
-    /// since a small animal weighs less than one. No caller asks for the third flag's form, so it
-    /// changes nothing.
+    /// Weights (Cthulhu's and the sacrifice prices) show as every other number does, and no caller
+    /// asks for the third flag's form, so neither flag changes the text.
     /// </summary>
     public string GetNumberIntoString(float number, bool weight, bool unused)
     {
@@ -33,7 +33,7 @@ public class NumberConverter
                 return (number / scaleValues[i]).ToString("f3") + scaleNames[i];
             }
         }
-        if (weight && number < 1000f)
+        if (number < 1000f)
         {
             return number.ToString("#,##0.##");
         }

@@ -604,6 +604,10 @@ public class Stats : MonoBehaviour
     public void StartCthulhu()
     {
         cthulhuActive = true;
+        if (Achievements.achievementRoboMonkeyApocalypse == false)
+        {
+            achievements.RoboMonkeyApocalypseAchievement();
+        }
         level = 1;
         weight = 10;
         cthulhuGemsAvailable = 0;

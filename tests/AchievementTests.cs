@@ -23,6 +23,17 @@ public class AchievementTests : Zoo
     }
 
     [Fact]
+    public void CthulhuHatchingEndsTheRoboMonkeyApocalypseOnce()
+    {
+        var output = Do("Stats StartCthulhu");
+
+        Assert.Contains("Achievements.achievementDescriptionDisplay: End the RoboMonkey Apocalypse", output);
+        Assert.Equal(1, Achievements.achievementCount);
+        Do("Stats StartCthulhu");
+        Assert.Equal(1, Achievements.achievementCount);
+    }
+
+    [Fact]
     public void EveryTenAwardsGiveAClaimableRewardOfGems()
     {
         Achievements.achievementCount = 10;

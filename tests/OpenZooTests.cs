@@ -63,7 +63,7 @@ public class OpenZooTests : Zoo
         var output = Do("bugExhibit PurchaseBugExhibit");
 
         Assert.Equal(beetle * 1.15f, scene.Species("dungBeetle").baseCost, 3);
-        Assert.Contains("spider.costDisplay: $ 12", output);
+        Assert.Contains("spider.costDisplay: $ 11.5", output);
     }
 
     [Fact]

@@ -19,6 +19,8 @@ public class StartTests : Zoo
 
         Assert.Contains("Help.bottomPanel shown", output);
         Assert.Contains("Help.buyMultiplier shown", output);
+        Assert.Contains("Help.spiderPanel shown", output);
+        Assert.Contains("Help.dummyPanel hidden", output);
         Assert.True(scene.Get<Help>().upgradeButton.interactable);
     }
 

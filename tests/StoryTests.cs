@@ -79,6 +79,7 @@ public class StoryTests : Zoo
         Assert.Contains("UIManager.statsPanel1 shown", output);
         Assert.Contains("Stats.animalsBoughtDisplay: Animals Bought: 2", output);
         Assert.Contains("Stats.animalsSoldDisplay: Animals Sold: 1", output);
+        Assert.Contains("Stats.incomePerVisitorDisplay: Income Per Visitor: $0.2", output);
     }
 
     [Fact]
