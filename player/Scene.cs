@@ -67,12 +67,59 @@ public class Scene
         Host.Clear();
         Directory.CreateDirectory(saveFolder);
         Application.persistentDataPath = saveFolder;
+        var newZoo = NewZoo();
         var scene = new Scene();
         scene.Build();
+        foreach (var pair in scene.SpeciesAndImprovements().Zip(newZoo.SpeciesAndImprovements(), (held, given) => new { held, given }))
+        {
+            foreach (var field in pair.held.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType.IsValueType))
+            {
+                field.SetValue(pair.held, field.GetValue(pair.given));
+            }
+        }
         scene.Changes();
         scene.SendToAll("Awake");
         scene.SendToAll("Start");
         return scene;
+    }
+
+    /// <summary>
+    /// A scene whose species and improvements hold the starting numbers that the Unity scene held
+    /// and that a load leaves alone where the save holds none: a new zoo's, as SaveLoad.Reset gives
+    /// them. Its objects and coroutines are dropped afterwards, and every static value it changed is
+    /// set back.
+    /// </summary>
+    static Scene NewZoo()
+    {
+        var statics = StaticValues();
+        var console = Console.Out;
+        Console.SetOut(TextWriter.Null);
+        var newZoo = new Scene();
+        newZoo.Build();
+        Invoke(newZoo.Get<SaveLoad>(), typeof(SaveLoad).GetMethod("Reset"), new object[0]);
+        Console.SetOut(console);
+        Host.Clear();
+        SetStaticValues(statics);
+        return newZoo;
+    }
+
+    /// <summary>The static fields of the scripts and of the Unity stand-in, with their values now.</summary>
+    public static Dictionary<FieldInfo, object> StaticValues()
+    {
+        return new[] { typeof(SaveLoad).Assembly, typeof(Object).Assembly }
+            .SelectMany(a => a.GetTypes())
+            .Where(t => !t.ContainsGenericParameters)
+            .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+            .Where(f => !f.IsLiteral && !f.IsInitOnly)
+            .ToDictionary(f => f, f => f.GetValue(null));
+    }
+
+    public static void SetStaticValues(Dictionary<FieldInfo, object> values)
+    {
+        foreach (var value in values)
+        {
+            value.Key.SetValue(null, value.Value);
+        }
     }
 
     public T Get<T>() where T : MonoBehaviour
@@ -88,6 +135,11 @@ public class Scene
     public Build Improvement(string name)
     {
         return cashBuilds.Concat(permanentBuilds).FirstOrDefault(b => b.name == name);
+    }
+
+    IEnumerable<MonoBehaviour> SpeciesAndImprovements()
+    {
+        return species.Concat<MonoBehaviour>(cashBuilds).Concat(permanentBuilds);
     }
 
     /// <summary>Runs seconds of frames on the fast clock.</summary>
@@ -149,9 +201,15 @@ public class Scene
             Wire(build, build.name, false);
         }
         // The improvements' price texts that UIUpdates refreshes are the improvements' own, and the
-        // welcome panel that UIManager slides away is the one SaveLoad shows.
+        // panels that UIManager slides away are the ones the other scripts show.
         Get<UIUpdates>().costDisplay = cashBuilds.Select(b => b.costDisplay).ToArray();
-        Get<UIManager>().welcomePanel1 = Get<SaveLoad>().welcomeScreenPanel;
+        var uiManager = Get<UIManager>();
+        uiManager.welcomePanel1 = Get<SaveLoad>().welcomeScreenPanel;
+        uiManager.idlePanel1 = Get<GameTime>().idlePanel;
+        uiManager.improvementPanel1 = Get<OpenZoo>().improvementPanel;
+        uiManager.freeGiftPanel1 = Get<Events>().freeGiftPanel;
+        uiManager.freeGiftAdPanel1 = Get<Events>().freeGiftPanelAd;
+        uiManager.dailyGiftPanel1 = Get<Events>().dailyGiftPanel;
     }
 
     static IEnumerable<FieldInfo> FieldsOfType(Type owner, Type fieldType)

@@ -17,6 +17,9 @@ public class SaveTests : Zoo
         Assert.True(File.Exists(Path.Combine(saveFolder, "playerInfo.dat")));
         Assert.Equal(2, scene.Species("dungBeetle").count);
         Assert.Equal(cash, Money.cash);
+        Assert.Equal(100, scene.Species("frog").maxCount);
+        Assert.Equal("$ 30", scene.Species("frog").costDisplay.text);
+        Assert.Equal("$ 50", scene.Improvement("bathroom").costDisplay.text);
     }
 
     [Fact]
@@ -102,6 +105,8 @@ public class SaveTests : Zoo
 
         Assert.True(scene.Get<GameTime>().idlePanel.activeSelf);
         Assert.Contains("greater than 60 minutes", scene.Get<GameTime>().idleTimeDisplay.text);
+        Do("UIManager panelIsHiddenTrue7");
+        Assert.Contains("GameTime.idlePanel hidden", Do("wait 1"));
     }
 
     [Fact]

@@ -13,12 +13,7 @@ using Xunit;
 
 public abstract class Zoo : IDisposable
 {
-    static readonly Dictionary<FieldInfo, object> firstValues = new[] { typeof(SaveLoad).Assembly, typeof(UnityEngine.Object).Assembly }
-        .SelectMany(a => a.GetTypes())
-        .Where(t => !t.ContainsGenericParameters)
-        .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-        .Where(f => !f.IsLiteral && !f.IsInitOnly)
-        .ToDictionary(f => f, f => f.GetValue(null));
+    static readonly Dictionary<FieldInfo, object> firstValues = Scene.StaticValues();
 
     protected readonly string saveFolder = Path.Combine(Path.GetTempPath(), "zoo-test-" + Guid.NewGuid().ToString("N"));
     protected Scene scene;
@@ -34,10 +29,7 @@ public abstract class Zoo : IDisposable
     /// <summary>Starts the game on this test's save folder.</summary>
     protected void Load()
     {
-        foreach (var field in firstValues)
-        {
-            field.Key.SetValue(null, field.Value);
-        }
+        Scene.SetStaticValues(firstValues);
         UnityEngine.Random.InitState(1);
         scene = Scene.Load(saveFolder);
         scene.Changes();
