@@ -25,16 +25,18 @@ static class Program
             saveFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".idlezoo");
         }
 
+        var scene = Scene.Load(saveFolder);
         var clock = Stopwatch.StartNew();
         double stepped = 0;
         Action frames = () =>
         {
             double now = clock.Elapsed.TotalSeconds;
-            Host.Step((float)(now - stepped));
+            if (!scene.Paused)
+            {
+                Host.Step((float)(now - stepped));
+            }
             stepped = now;
         };
-
-        var scene = Scene.Load(saveFolder);
         scene.Wait = seconds =>
         {
             var until = clock.Elapsed.TotalSeconds + seconds;

@@ -48,6 +48,22 @@ public class Scene
     readonly List<ItemManager> species = new List<ItemManager>();
     readonly List<Build> cashBuilds = new List<Build>();
     readonly List<Build> permanentBuilds = new List<Build>();
+    /// <summary>
+    /// The scene's onClick wiring where a handler's button sits on another object: the button (script
+    /// and field) that calls each handler, computed by the game from what that handler needs.
+    /// </summary>
+    static readonly Dictionary<string, string> HandlerButtons = new Dictionary<string, string>
+    {
+        { "Trader.MoneyReward1", "Trader.cashButton1" }, { "Trader.MoneyReward2", "Trader.cashButton2" },
+        { "Trader.MoneyReward3", "Trader.cashButton3" }, { "Trader.ScienceReward1", "Trader.scienceButton1" },
+        { "Trader.ScienceReward2", "Trader.scienceButton2" }, { "Trader.ScienceReward3", "Trader.scienceButton3" },
+        { "Trader.UnlockTrade2", "Trader.tradeUnlock2Button" }, { "Trader.UnlockTrade3", "Trader.tradeUnlock3Button" },
+        { "SaveLoad.SellZoo", "Stats.sellZooButton" }, { "SaveLoad.LoadBackupSave", "SaveLoad.backupSaveButton" },
+        { "Stats.CthulhuLevelUp", "Stats.CthulhuLevelUpButton" }, { "Stats.CthulhuGemClaim", "Stats.CthulhuGemClaimButton" },
+        { "Achievements.AchievementRewardClaim", "Achievements.rewardButton" },
+        { "Boosts.VisitorsBoost", "Boosts.boost2" }, { "Boosts.AnimalBoost", "Boosts.boost3" }, { "Boosts.AnimalDonation", "Boosts.boost4" }
+    };
+
     readonly Dictionary<string, object> sharedFields = new Dictionary<string, object>();
     readonly Dictionary<Text, string> shownTexts = new Dictionary<Text, string>();
     readonly Dictionary<GameObject, bool> shownObjects = new Dictionary<GameObject, bool>();
@@ -55,6 +71,9 @@ public class Scene
 
     /// <summary>How `wait N` lets time pass; the fast clock unless the player runs in real time.</summary>
     public Action<float> Wait;
+
+    /// <summary>Between `pause` and `resume` the app is away, as a phone suspends it: no frames run.</summary>
+    public bool Paused { get; private set; }
 
     Scene()
     {
@@ -145,6 +164,10 @@ public class Scene
     /// <summary>Runs seconds of frames on the fast clock.</summary>
     public void Run(float seconds)
     {
+        if (Paused)
+        {
+            return;
+        }
         for (float run = 0f; run < seconds - 1e-4f; run += FrameStep)
         {
             Host.Step(FrameStep);
@@ -373,6 +396,10 @@ public class Scene
         {
             Command(words);
         }
+        catch (FormatException e)
+        {
+            Console.WriteLine(e.Message);
+        }
         finally
         {
             Console.SetOut(console);
@@ -385,7 +412,7 @@ public class Scene
         switch (words[0])
         {
             case "wait":
-                Wait(float.Parse(words[1], CultureInfo.InvariantCulture));
+                Wait((float)Convert(words[1], typeof(float)));
                 return;
             case "show":
                 foreach (var text in Object.FindObjectsOfType<Text>(true).Where(t => t.text.Length > 0))
@@ -395,8 +422,10 @@ public class Scene
                 return;
             case "pause":
                 SendToAll("OnApplicationPause", true);
+                Paused = true;
                 return;
             case "resume":
+                Paused = false;
                 SendToAll("OnApplicationPause", false);
                 return;
             case "quit":
@@ -437,14 +466,23 @@ public class Scene
             Console.WriteLine(target.name + " has no button method " + words[next] + (argument == null ? "()" : "(argument)"));
             return;
         }
-        var buttons = (target as GameObject ?? ((Component)target).gameObject).GetComponents<Button>();
-        if (buttons.Length > 0 && !buttons[0].interactable)
+        string wired;
+        var button = HandlerButtons.TryGetValue(target.name + "." + method.Name, out wired)
+            ? WiredButton(wired.Split('.'))
+            : (target as GameObject ?? ((Component)target).gameObject).GetComponents<Button>().FirstOrDefault();
+        if (button != null && !button.interactable)
         {
-            Console.WriteLine(target.name + " button is not interactable");
+            Console.WriteLine(button.name + " button is not interactable");
             return;
         }
         var arguments = argument == null ? new object[0] : new[] { Convert(argument, method.GetParameters()[0].ParameterType) };
         Invoke(target, method, arguments);
+    }
+
+    Button WiredButton(string[] scriptAndField)
+    {
+        var script = singles.Values.First(s => s.name == scriptAndField[0]);
+        return (Button)script.GetType().GetField(scriptAndField[1]).GetValue(script);
     }
 
     /// <summary>Sets a field that a button carries: a species, improvement or script by name, an input's text, or a plain value.</summary>
@@ -463,7 +501,7 @@ public class Scene
         }
         else if (type == typeof(Toggle))
         {
-            ((Toggle)field.GetValue(target)).isOn = bool.Parse(value);
+            ((Toggle)field.GetValue(target)).isOn = (bool)Convert(value, typeof(bool));
         }
         else if (typeof(MonoBehaviour).IsAssignableFrom(type))
         {
@@ -482,9 +520,17 @@ public class Scene
         return true;
     }
 
+    /// <summary>A typed value; a FormatException naming the value when it is not one of that type.</summary>
     static object Convert(string value, Type type)
     {
-        return type.IsEnum ? Enum.Parse(type, value) : System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        try
+        {
+            return type.IsEnum ? Enum.Parse(type, value) : System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+        catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
+        {
+            throw new FormatException("\"" + value + "\" is not a value of type " + type.Name);
+        }
     }
 
     /// <summary>Every Text whose content changed, every object shown or hidden and every sound source changed since the last call.</summary>

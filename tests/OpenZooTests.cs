@@ -144,12 +144,16 @@ public class OpenZooTests : Zoo
         Do("Trader openTradePost");
         Assert.False(Trader.tradePostOpen);
         Money.cash = 60000f;
-        scene.Species("dungBeetle").count = 100000;
-
         Do("Trader openTradePost");
+        float cash = Money.cash;
+        Assert.Contains("Trader.cashButton1 button is not interactable", Do("Trader MoneyReward1"));
+        Assert.Equal(cash, Money.cash);
+        scene.Species("dungBeetle").count = 100000;
+        scene.Run(1.1f);
+
         int need = trader.tradeCount1;
         float reward = trader.cashReward1;
-        float cash = Money.cash;
+        cash = Money.cash;
         Do("Trader MoneyReward1");
 
         Assert.Equal(cash + reward, Money.cash, 1);

@@ -84,6 +84,7 @@ public class SaveTests : Zoo
         Money.cash = 1000f;
         Do("OpenZoo OpenZooFunction");
         Do("pause");
+        Do("wait 10");
         PlayerPrefs.SetString("sysString", DateTime.Now.AddMinutes(-20).ToBinary().ToString());
 
         var output = Do("resume");
@@ -117,6 +118,8 @@ public class SaveTests : Zoo
         Do("BuySell cheat3");
         Do("birthRatePermBoost PurchaseBirthRatePermBoost");
         Assert.Contains("You must have a zoo value of", Do("Stats SellZooCalc"));
+        Assert.Contains("Stats.sellZooButton button is not interactable", Do("SaveLoad SellZoo"));
+        Assert.Equal(0, Stats.zoosSold);
         Do("BuySell cheat5");
         Do("Stats SellZooCalc");
         Assert.Equal(200, Stats.zooSellPrice);
