@@ -44,10 +44,6 @@ public class Scene
         { "monkeyApocalypseEndImprovement", "improvement20" }
     };
 
-    readonly Dictionary<Type, MonoBehaviour> singles = new Dictionary<Type, MonoBehaviour>();
-    readonly List<ItemManager> species = new List<ItemManager>();
-    readonly List<Build> cashBuilds = new List<Build>();
-    readonly List<Build> permanentBuilds = new List<Build>();
     /// <summary>
     /// The scene's onClick wiring where a handler's button sits on another object: the button (script
     /// and field) that calls each handler, computed by the game from what that handler needs.
@@ -64,6 +60,10 @@ public class Scene
         { "Boosts.VisitorsBoost", "Boosts.boost2" }, { "Boosts.AnimalBoost", "Boosts.boost3" }, { "Boosts.AnimalDonation", "Boosts.boost4" }
     };
 
+    readonly Dictionary<Type, MonoBehaviour> singles = new Dictionary<Type, MonoBehaviour>();
+    readonly List<ItemManager> species = new List<ItemManager>();
+    readonly List<Build> cashBuilds = new List<Build>();
+    readonly List<Build> permanentBuilds = new List<Build>();
     readonly Dictionary<string, object> sharedFields = new Dictionary<string, object>();
     readonly Dictionary<Text, string> shownTexts = new Dictionary<Text, string>();
     readonly Dictionary<GameObject, bool> shownObjects = new Dictionary<GameObject, bool>();
