@@ -14,11 +14,6 @@ public partial class SaveLoad : MonoBehaviour {
 	public void Save ()
 	{
 		BinaryFormatter bf = new BinaryFormatter();
-		// File.Create truncates any existing file at saveLocation straight away. From this point
-		// the previous save's bytes are gone, and the new content only exists once Serialize has
-		// run. Any step between here and Close that throws therefore leaves no complete save at
-		// this path.
-		FileStream file = File.Create (saveLocation);
 
 		// A fresh object is built on every call, so nothing from an earlier save carries over. A
 		// field is only non-default if this method assigns it on this call.
@@ -1529,14 +1524,19 @@ public partial class SaveLoad : MonoBehaviour {
 		// before serialization.
 		data.googlePlayNoAutoSignIn = googlePlayNoAutoSignIn;
 
+		// File.Create truncates any existing file at saveLocation, so it is opened only once the
+		// whole state has been copied: a step above that throws leaves the previous save as it was.
+		FileStream file = File.Create (saveLocation);
 		// BinaryFormatter writes the whole PlayerData graph. PlayerData must be marked
 		// [Serializable], and each field it holds must be serializable too. Fields are matched by
 		// name on read, so renaming or removing a PlayerData field changes what existing save
 		// files can be read back into.
-		bf.Serialize (file, data);
-		// The file is closed only after Serialize returns, so this step is never reached if
-		// Serialize throws.
-		file.Close();
+		try {
+			bf.Serialize (file, data);
+		} finally {
+			// Closed even when Serialize throws, so the file is not left locked.
+			file.Close();
+		}
 		// The location picker runs only after the file has been written and closed, so it never
 		// sees a half-written file from this call.
 		SaveFileLocationPicker();

@@ -11,8 +11,12 @@ public partial class SaveLoad : MonoBehaviour {
 	{
 		BinaryFormatter bf = new BinaryFormatter();
 		FileStream file = File.Open (saveLocation, FileMode.Open);
-		PlayerData data = (PlayerData)bf.Deserialize (file);
-		file.Close ();
+		PlayerData data;
+		try {
+			data = (PlayerData)bf.Deserialize (file);
+		} finally {
+			file.Close ();
+		}
 
 		fpsIs60 = data.fpsIs60;
 		BuySell.free250GemsUsed = data.free250GemsUsed;

@@ -1288,7 +1288,7 @@ public partial class SaveLoad : MonoBehaviour
         exhibit7.cost = 500000000000000000;
         exhibit7.benefit = 0;
         exhibit7.count = 0;
-        exhibit7.baseCost = 5000000000000000000;
+        exhibit7.baseCost = 500000000000000000;
 
         improvement20.cost = 100000000000000000000f;
         improvement20.benefit = 0;

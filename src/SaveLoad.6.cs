@@ -1327,7 +1327,7 @@ public partial class SaveLoad : UnityEngine.MonoBehaviour
         this.exhibit7.cost = 500000000000000000f;
         this.exhibit7.benefit = 0f;
         this.exhibit7.count = 0;
-        this.exhibit7.baseCost = 5000000000000000000f;
+        this.exhibit7.baseCost = 500000000000000000f;
         this.improvement20.cost = 100000000000000000000f;
         this.improvement20.benefit = 0f;
         this.improvement20.count = 0;

@@ -375,6 +375,7 @@ public partial class SaveLoad : MonoBehaviour
 			GooglePlayGames.PlayGamesPlatform.InitializeInstance(config);
 			GooglePlayGames.PlayGamesPlatform.Activate();
 			GooglePlayGames.PlayGamesPlatform.Instance.Authenticate(SignInCallback, true);
+			googlePlayServicesInitiated = true;
 		}
 	}
 

@@ -67,6 +67,18 @@ public class OpenZooTests : Zoo
     }
 
     [Fact]
+    public void TheSeventhExhibitRisesFromItsStartingPrice()
+    {
+        OpenTheZoo();
+        Do("BuySell cheat6");
+        Assert.Equal("$ 500.000 q", scene.Improvement("exhibit7").costDisplay.text);
+
+        var output = Do("exhibit7 PurchaseExhibit7");
+
+        Assert.Contains("exhibit7.costDisplay: $ 750.000 q", output);
+    }
+
+    [Fact]
     public void ImprovementButtonsRefuseWhenCashIsShort()
     {
         OpenTheZoo();
