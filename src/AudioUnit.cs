@@ -41,6 +41,8 @@ public class AudioUnit : MonoBehaviour
         // so MusicStart has to be called again.
         if (musicSource.mute == false)
         {
+            // A chain that is still running is stopped first, even one on the track picked below.
+            StopAllMusic();
             // The upper bound of the integer Range is exclusive, so the result is 1 to 5. The
             // final else therefore only ever handles 5.
             int i = UnityEngine.Random.Range(1, 6);
@@ -71,9 +73,9 @@ public class AudioUnit : MonoBehaviour
 
     public void StopAllMusic()
     {
-        // Stopping by name only affects coroutines that were started by name. The next tracks are
-        // started through an IEnumerator, and those cannot be stopped this way. The track that is
-        // currently playing also keeps going, because musicSource is not stopped here.
+        // Stopping by name only affects coroutines that were started by name, so every track,
+        // chained ones too, is started by name. The track that is currently playing keeps going,
+        // because musicSource is not stopped here.
         StopCoroutine("playMusic1");
         StopCoroutine("playMusic2");
         StopCoroutine("playMusic3");
@@ -121,8 +123,9 @@ public class AudioUnit : MonoBehaviour
         musicSource.Play();
         yield return new WaitForSeconds(289.0f);
         yield return new WaitForSeconds(2.0f);
-        // This chains to the next track and keeps the cycle going with no end.
-        StartCoroutine(playMusic2());
+        // This chains to the next track by name, so the stops above and StopAllMusic reach it,
+        // and keeps the cycle going with no end.
+        StartCoroutine("playMusic2");
     }
 
     public IEnumerator playMusic2()
@@ -136,7 +139,7 @@ public class AudioUnit : MonoBehaviour
         musicSource.Play();
         yield return new WaitForSeconds(208.0f);
         yield return new WaitForSeconds(3.0f);
-        StartCoroutine(playMusic3());
+        StartCoroutine("playMusic3");
     }
 
     public IEnumerator playMusic3()
@@ -150,7 +153,7 @@ public class AudioUnit : MonoBehaviour
         musicSource.Play();
         yield return new WaitForSeconds(184.0f);
         yield return new WaitForSeconds(3.0f);
-        StartCoroutine(playMusic4());
+        StartCoroutine("playMusic4");
     }
 
     public IEnumerator playMusic4()
@@ -164,7 +167,7 @@ public class AudioUnit : MonoBehaviour
         musicSource.Play();
         yield return new WaitForSeconds(175.0f);
         yield return new WaitForSeconds(3.0f);
-        StartCoroutine(playMusic5());
+        StartCoroutine("playMusic5");
     }
 
     public IEnumerator playMusic5()
@@ -178,7 +181,7 @@ public class AudioUnit : MonoBehaviour
         musicSource.Play();
         yield return new WaitForSeconds(238.0f);
         yield return new WaitForSeconds(3.0f);
-        StartCoroutine(playMusic1());
+        StartCoroutine("playMusic1");
     }
 
     public void playClip1()

@@ -63,7 +63,7 @@ public class GameTime : MonoBehaviour
             stats.cthulhuGemsAvailable++;
             // One gem for reaching the pending one, plus one per full production period after it,
             // e.g. 500 seconds away with 100 pending and a rate of 200 gives 1 plus 2.
-            stats.cthulhuGemsAvailable += Mathf.RoundToInt((float)((secondsSinceClose - stats.timeUntilNextGem.TotalSeconds) / stats.gemProductionRate));
+            stats.cthulhuGemsAvailable += Mathf.FloorToInt((float)((secondsSinceClose - stats.timeUntilNextGem.TotalSeconds) / stats.gemProductionRate));
             if (stats.cthulhuGemsAvailable < 0)
                 {
                 stats.cthulhuGemsAvailable = 0;

@@ -325,11 +325,12 @@ public class Help : MonoBehaviour
 
     /// <summary>
     /// Starting by name is what lets HelpCommentTimerStopper and HelpCloseRoutine stop this
-    /// coroutine. Instances started with StartCoroutine(HelpCommentTimer()) cannot be stopped by
-    /// name.
+    /// coroutine. Every restart goes through here and stops the running timer first, so only one
+    /// timer runs.
     /// </summary>
     public void HelpCommentTimerStart()
     {
+        StopCoroutine("HelpCommentTimer");
         StartCoroutine("HelpCommentTimer");
     }
 
@@ -392,7 +393,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -413,7 +414,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -458,7 +459,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -517,7 +518,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -563,7 +564,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -595,7 +596,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -618,7 +619,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -641,7 +642,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -691,7 +692,7 @@ public class Help : MonoBehaviour
                 zoeNormal.SetActive(true);
                 zoeHappy.SetActive(false);
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -731,7 +732,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -755,7 +756,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -777,7 +778,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -806,7 +807,7 @@ public class Help : MonoBehaviour
                 smallPanel.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -830,7 +831,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -852,7 +853,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -880,7 +881,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -903,7 +904,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -930,7 +931,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -956,7 +957,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -987,7 +988,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1013,7 +1014,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1039,7 +1040,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1066,8 +1067,8 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(true);
                 uiManager.panelIsHiddenFalse12();
                 helpDisplaySmall.text = "Chad thought he would be funny and dress up as a sheep today. He knows how much I hate sheep... So many better animals to pick from";
-                // EntertainerImageChange reads this flag, but nothing here sets it back to false.
-                // After the timer ends, a reload still shows the sheep.
+                // EntertainerImageChange reads this flag; EntertainerSheepTimer sets it back to
+                // false when the costume returns.
                 entertainerSheepActive = true;
                 yield return new WaitForSeconds(7f);
                 uiManager.panelIsHiddenTrue12();
@@ -1079,7 +1080,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1105,7 +1106,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1127,7 +1128,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1149,7 +1150,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1175,7 +1176,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1197,7 +1198,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1223,7 +1224,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1249,7 +1250,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1277,7 +1278,7 @@ public class Help : MonoBehaviour
                 textBox13.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
 
@@ -1301,7 +1302,7 @@ public class Help : MonoBehaviour
                 textBox12.SetActive(false);
                 helpActive = false;
                 nextCommentTime = DateTime.Now;
-                StartCoroutine(HelpCommentTimer());
+                HelpCommentTimerStart();
                 yield break;
             }
             yield return new WaitForSeconds(20f);
@@ -1316,6 +1317,7 @@ public class Help : MonoBehaviour
     public IEnumerator EntertainerSheepTimer()
     {
         yield return new WaitForSeconds(600f);
+        entertainerSheepActive = false;
         if (costumeChoice == "Tiger")
         {
             entertainerImage.sprite = entertainerTiger;
@@ -1358,7 +1360,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
     }
 
     public IEnumerator CommercialChoice1Toucan()
@@ -1374,7 +1376,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
     }
 
 
@@ -1404,7 +1406,7 @@ public class Help : MonoBehaviour
             helpActive = false;
             // Restarts the timer without resetting nextCommentTime, so the 6-minute gap runs from
             // the last comment that did reset it.
-            StartCoroutine(HelpCommentTimer());
+            HelpCommentTimerStart();
         }
     }
 
@@ -1442,7 +1444,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -1461,7 +1463,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -1480,7 +1482,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -1539,7 +1541,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -1558,7 +1560,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -1577,7 +1579,7 @@ public class Help : MonoBehaviour
         textBox12.SetActive(false);
         helpActive = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -1646,7 +1648,7 @@ public class Help : MonoBehaviour
         nextCommentTime = DateTime.Now;
         zoeHappy.SetActive(false);
         zoeNormal.SetActive(true);
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -1681,7 +1683,7 @@ public class Help : MonoBehaviour
         helpActive = false;
         llamaPicked = false;
         nextCommentTime = DateTime.Now;
-        StartCoroutine(HelpCommentTimer());
+        HelpCommentTimerStart();
         yield break;
     }
 
@@ -2203,8 +2205,8 @@ public class Help : MonoBehaviour
         zoeHappy.SetActive(false);
         zoeFrustrated.SetActive(false);
         roboMonkey.SetActive(false);
-        // Stopped before it is started again so only one timer runs. Timers started with the
-        // delegate form elsewhere are not covered by this stop.
+        // Stopped before it is started again so only one timer runs. Every other restart goes
+        // through HelpCommentTimerStart, which stops it the same way.
         StopCoroutine("HelpCommentTimer");
         StartCoroutine("HelpCommentTimer");
     }
@@ -3052,8 +3054,8 @@ public class Help : MonoBehaviour
     }
 
     /// <summary>
-    /// Ends the apocalypse. It restarts the normal comment timer, stops any RoboMonkey wait still
-    /// running, and puts the original improvement sprites back.
+    /// Ends the apocalypse. It restarts the normal comment timer, stops any RoboMonkey wait and
+    /// remark still running, and puts the original improvement sprites back.
     /// </summary>
     public IEnumerator MonkeyApocalypseEnd4()
     {
@@ -3071,6 +3073,7 @@ public class Help : MonoBehaviour
         HelpCommentTimerStopper();
         HelpCommentTimerStart();
         StopCoroutine("RobotMonkeyTimeFunction1");
+        MonkeyApocalypseCommentsStop();
         // Cthulhu1 starts only if Cthulhu is not already active, so a second pass through the
         // ending does not hatch it again.
         if (stats.cthulhuActive == false)
@@ -3290,7 +3293,7 @@ public class Help : MonoBehaviour
             textBox12Button.interactable = true;
             helpActive = false;
             nextCommentTime = DateTime.Now;
-            StartCoroutine(HelpCommentTimer());
+            HelpCommentTimerStart();
         }
     }
 

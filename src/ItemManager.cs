@@ -98,6 +98,7 @@ public class ItemManager : MonoBehaviour
         if (a < birthRate && a > deathRate && count < maxCount)
         {
             count++;
+            animalsBorn++;
             uiUpdates.BirthRateUpdate();
             uiUpdates.DeathRateUpdate();
             countDisplay.text = count.ToString("#,###0") + " / " + maxCount.ToString("#,###0");
@@ -107,19 +108,14 @@ public class ItemManager : MonoBehaviour
         else if (a < deathRate && count > 0 && a > birthRate)
         {
             count--;
+            animalsDead++;
             uiUpdates.BirthRateUpdate();
             uiUpdates.DeathRateUpdate();
             countDisplay.text = count.ToString("#,###0") + " / " + maxCount.ToString("#,###0");
         }
 
-        if (a < birthRate && count < maxCount)
-        {
-            animalsBorn++;
-        }
-
         if (a < deathRate && count > 0)
         {
-            animalsDead++;
             StartCoroutine(textColorChanger.textColorChangerDead());
         }
         

@@ -191,12 +191,15 @@ public class Stats : MonoBehaviour
 
     /// <summary>
     /// Adds each owned species' lifetime counters into the static totals and then into the
-    /// accumulated fields, so the accumulated values carry over past a zoo sale. Only animalsSold
-    /// is cleared first; the other three statics add onto whatever they already hold.
+    /// accumulated fields, so the accumulated values carry over past a zoo sale. The four statics
+    /// are cleared first, as StatCheck does, so totals it already filled are not counted twice.
     /// </summary>
     public void AnimalsSoldSellZooCalc()
     {
         animalsSold = 0;
+        animalsBought = 0;
+        animalsBorn = 0;
+        animalsDead = 0;
         // Runs over indices 0 to speciesOwned - 1, so every per-species array and the animal array
         // must be at least speciesOwned long.
         for (i = 0; i <= speciesOwned - 1; i++)
@@ -992,8 +995,9 @@ public class Stats : MonoBehaviour
     }
 
     /// <summary>
-    /// Returns the monster to level 1 with weight 10 and sets all 40 species back to "Sell", so the
-    /// animal, sacrificeText and animalSellImage arrays need at least 40 entries.
+    /// Returns the monster to level 1 with weight 10 and sets all 40 species back to "Sell", no
+    /// longer sacrificeable, so the animal, sacrificeText and animalSellImage arrays need at least
+    /// 40 entries.
     /// </summary>
     public void CthulhuReset()
     {
@@ -1010,6 +1014,7 @@ public class Stats : MonoBehaviour
         for (i = 0; i <= 39; i++)
         {
             sacrificeText[i].text = "Sell";
+            animal[i].sacrificeEnabled = false;
             animal[i].AnimalPriceUpdate();
             sacrificeButtonImage.sprite = redSacrificeButton;
             animalSellImage[i].sprite = redSacrificeButton;

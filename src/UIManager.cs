@@ -964,6 +964,7 @@ public class UIManager : MonoBehaviour
     /// </summary>
     public void panelIsHiddenFalse15()
 	{
+		StopCoroutine("DeactivateGemStorePanel");
 		gemStorePanel1.SetActive(true);
         gemStoreOpen = true;
         clickOff.SetActive(true);

@@ -338,6 +338,8 @@ public class UpgradeManager2 : MonoBehaviour {
 			Stats.upgradesPurchased++;
 
             achievements.UpgradeCountAchievementCheck ();
+
+			uiUpdates.UpgradeButtonChangerSingleCheck ();
 		}
 	}
 }

@@ -53,6 +53,25 @@ public class AnimalTests : Zoo
     }
 
     [Fact]
+    public void SellingKeepsTheAnimalBoostOnTheBoostedSpeciesAfterANewUnlock()
+    {
+        var beetle = scene.Species("dungBeetle");
+        Do("BuySell cheat3");
+        Do("BuySell cheat6");
+        for (int i = 0; i < 26; i++)
+        {
+            Do("BuySell itemManager=dungBeetle Buy");
+        }
+        Do("Boosts AnimalBoost");
+        Do("AnimalRequirement spiderUnlock");
+
+        Do("BuySell itemManager=dungBeetle Sell");
+
+        Assert.Equal(2, Stats.speciesOwned);
+        Assert.Equal(100f, beetle.birthRate);
+    }
+
+    [Fact]
     public void ADeathIsCountedOnce()
     {
         var beetle = scene.Species("dungBeetle");

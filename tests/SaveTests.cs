@@ -95,6 +95,21 @@ public class SaveTests : Zoo
     }
 
     [Fact]
+    public void TimeAwayGivesCthulhuGemsOnlyForFullPeriods()
+    {
+        var stats = scene.Get<Stats>();
+        Do("Stats StartCthulhu");
+        Do("pause");
+        stats.timeUntilNextGem = TimeSpan.FromSeconds(100);
+        stats.gemProductionRate = 200;
+        PlayerPrefs.SetString("sysString", DateTime.Now.AddSeconds(-250).ToBinary().ToString());
+
+        Do("resume");
+
+        Assert.Equal(1, stats.cthulhuGemsAvailable);
+    }
+
+    [Fact]
     public void StartingAfterTimeAwayShowsTheIdleEarnings()
     {
         Money.cash = 1000f;
@@ -133,6 +148,7 @@ public class SaveTests : Zoo
         Assert.Equal(1, Stats.zoosSold);
         Assert.Equal(0.25f, Build.birthRatePermBoost);
         Assert.Equal(0, scene.Species("jaguar").brBoostLevel);
+        Assert.Equal(scene.Improvement("exhibit7").cost, scene.Improvement("exhibit7").baseCost);
         Assert.Equal(0, scene.Get<Boosts>().animalDonationBoostCountThisZoo);
     }
 

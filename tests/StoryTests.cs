@@ -35,6 +35,24 @@ public class StoryTests : Zoo
     }
 
     [Fact]
+    public void ClosingAChoiceMessageLeavesNoCommentTimerTheStopperMisses()
+    {
+        var help = scene.Get<Help>();
+        Do("Help StartGameNoTutorial");
+        scene.Run(6f);
+        Do("Help CommercialChoice1MonkeyStart");
+        Do("Help HelpClose");
+        scene.Run(10f);
+        Do("Help HelpCommentTimerStopper");
+        scene.Species("dungBeetle").count = 1201;
+        Help.nextCommentTime = DateTime.Now.AddMinutes(-7);
+
+        scene.Run(30f);
+
+        Assert.DoesNotContain("he counted", help.helpDisplayLarge.text);
+    }
+
+    [Fact]
     public void TheUpgradeHelpCancelsAClosingMessage()
     {
         var help = scene.Get<Help>();
@@ -171,6 +189,19 @@ public class StoryTests : Zoo
         Do("AudioUnit playClip4");
         Assert.Same(audio.audioClip4, audio.audioSource.clip);
         Assert.True(audio.audioSource.mute);
+    }
+
+    [Fact]
+    public void StoppedMusicStaysStoppedAfterATrackHasChained()
+    {
+        var audio = scene.Get<AudioUnit>();
+        scene.Run(300f);
+        Do("AudioUnit StopAllMusic");
+        var clip = audio.musicSource.clip;
+
+        scene.Run(300f);
+
+        Assert.Same(clip, audio.musicSource.clip);
     }
 
     [Fact]

@@ -12,6 +12,8 @@ namespace UnityEngine
 
         public static int RoundToInt(float f) { return (int)Math.Round(f); }
 
+        public static int FloorToInt(float f) { return (int)Math.Floor(f); }
+
         public static float Pow(float f, float p) { return (float)Math.Pow(f, p); }
     }
 
