@@ -3544,13 +3544,9 @@ public class Help : MonoBehaviour
         StartCoroutine("BoostPriceIncreaseComment");
     }
 
-    /// <summary>
-    /// Gated on comment53Shown, the same flag RateUs1 sets. After the rate prompt has shown, this
-    /// boost remark never appears, and the reverse also holds.
-    /// </summary>
     public IEnumerator BoostPriceIncreaseComment()
     {
-        if(comment53Shown == false && Stats.boostCount >= 2)
+        if(comment55Shown == false && Stats.boostCount >= 2)
         {
             while (helpActive == true)
             {
@@ -3558,7 +3554,7 @@ public class Help : MonoBehaviour
             }
             helpActive = true;
             yield return new WaitForSeconds(2f);
-            comment53Shown = true;
+            comment55Shown = true;
             largePanel.SetActive(false);
             smallPanel.SetActive(true); 
             textBox13.SetActive(true);
@@ -3610,12 +3606,13 @@ public class Help : MonoBehaviour
         }
     }
 
-    /// <summary>
-    /// Unlike the other remarks, this has no shown-flag or disableComments check. It plays each
-    /// time ActivateLargeBuyMultiplier runs.
-    /// </summary>
     public IEnumerator LargeBuyMultiplierComment()
     {
+        if (comment62Shown == true || disableComments == true)
+        {
+            yield break;
+        }
+
         while (helpActive == true)
         {
             yield return new WaitForSeconds(2f);

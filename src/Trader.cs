@@ -186,7 +186,7 @@ public class Trader : MonoBehaviour
             tradePanelCover1.SetActive(true);
             tradePanel1.SetActive(false);
             tradeActive1 = false;
-            StartCoroutine(NewTradeTimer1());
+            StartCoroutine("NewTradeTimer1");
             TradeUIUpdatesOnce();
             // The requested count is set to one billion while the slot waits, so any count
             // comparison against this slot fails until NewTrade1 picks a real amount.
@@ -200,7 +200,7 @@ public class Trader : MonoBehaviour
             tradePanelCover2.SetActive(true);
             tradePanel2.SetActive(false);
             tradeActive2 = false;
-            StartCoroutine(NewTradeTimer2());
+            StartCoroutine("NewTradeTimer2");
             TradeUIUpdatesOnce();
             tradeCount2 = 1000000000;
             cancelledTradeCount++;
@@ -212,7 +212,7 @@ public class Trader : MonoBehaviour
             tradePanelCover3.SetActive(true);
             tradePanel3.SetActive(false);
             tradeActive3 = false;
-            StartCoroutine(NewTradeTimer3());
+            StartCoroutine("NewTradeTimer3");
             TradeUIUpdatesOnce();
             tradeCount3 = 1000000000;
             cancelledTradeCount++;
@@ -866,7 +866,7 @@ public class Trader : MonoBehaviour
         Stats.tradeCount++;
         Stats.tradeCash += cashReward1;
 
-        StartCoroutine(NewTradeTimer1());
+        StartCoroutine("NewTradeTimer1");
         achievements.TradeCountAchievementCheck();
         TradeUIUpdatesOnce();
         // The placeholder is set last, after TradeUIUpdatesOnce. Because tradeActive1 is already
@@ -895,7 +895,7 @@ public class Trader : MonoBehaviour
         Stats.tradeGems += Mathf.RoundToInt(scienceReward1);
 
 
-        StartCoroutine(NewTradeTimer1());
+        StartCoroutine("NewTradeTimer1");
         achievements.TradeCountAchievementCheck();
         TradeUIUpdatesOnce();
         tradeCount1 = 1000000000;
@@ -1141,7 +1141,7 @@ public class Trader : MonoBehaviour
         Stats.tradeCount++;
         Stats.tradeCash += cashReward2;
 
-        StartCoroutine(NewTradeTimer2());
+        StartCoroutine("NewTradeTimer2");
         achievements.TradeCountAchievementCheck();
         TradeUIUpdatesOnce();
         tradeCount2 = 1000000000;
@@ -1165,7 +1165,7 @@ public class Trader : MonoBehaviour
         Stats.tradeCount++;
         Stats.tradeGems += Mathf.RoundToInt(scienceReward2);
 
-        StartCoroutine(NewTradeTimer2());
+        StartCoroutine("NewTradeTimer2");
         achievements.TradeCountAchievementCheck();
         TradeUIUpdatesOnce();
         tradeCount2 = 1000000000;
@@ -1341,7 +1341,7 @@ public class Trader : MonoBehaviour
         Stats.tradeCount++;
         Stats.tradeCash += cashReward3;
 
-        StartCoroutine(NewTradeTimer3());
+        StartCoroutine("NewTradeTimer3");
         achievements.TradeCountAchievementCheck();
         TradeUIUpdatesOnce();
         tradeCount3 = 1000000000;
@@ -1365,7 +1365,7 @@ public class Trader : MonoBehaviour
         Stats.tradeCount++;
         Stats.tradeGems += Mathf.RoundToInt(scienceReward3);
 
-        StartCoroutine(NewTradeTimer3());
+        StartCoroutine("NewTradeTimer3");
         achievements.TradeCountAchievementCheck();
         TradeUIUpdatesOnce();
         tradeCount3 = 1000000000;
