@@ -698,7 +698,7 @@ public partial class Achievements : MonoBehaviour
 
 			// The bar fills across each block of ten, so a count of 37 with a tier of 40 gives 1 -
 			// 3/10 = 0.7.
-			progressBarTotalAchievements.value = 1 - ((float)achievementNextTier - (float)achievementCount) / 10;
+			progressBarTotalAchievements.value = 1 - ((float)achievementNextTier - achievementCount) / 10;
 
 			if (rewardAvailableCount > 0)
 			{

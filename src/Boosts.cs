@@ -243,7 +243,7 @@ public class Boosts : MonoBehaviour {
         matingBoostEventEndTime = matingBoostEventStartTime.AddMinutes(60);
 
         matingBoostActive = true;
-        matingBoost = (float)0.15;
+        matingBoost = 0.15f;
         matingBoostText.SetActive(true);
         matingBoostDisplay.text = "+ 15 %";
         StartCoroutine(MatingBoostTimer());

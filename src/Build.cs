@@ -167,7 +167,7 @@ public class Build : MonoBehaviour {
 		// Price is always rebuilt from baseCost and the new count, so discounts apply to every
 		// later level without compounding. Example: baseCost 100, count 2, discount 0.05 gives
 		// Round(100 * 1.69 * 0.95) = 161.
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("#,###0") + " Visitors";
 		levelDisplay.text = "" + count;
@@ -192,7 +192,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorIncomeBonus += .02f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + $ " + benefit.ToString("f2") + "/ visitor";
 		levelDisplay.text = "" + count;
@@ -215,7 +215,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorsBonus += 25;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("#,###0") + " Visitors";
 		levelDisplay.text = "" + count;
@@ -243,7 +243,7 @@ public class Build : MonoBehaviour {
 		animal[1].baseCost *= 1.15f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.2f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.2f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 
@@ -287,7 +287,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorIncomeBonus += .15f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + $ " + benefit.ToString("f2") + "/ visitor";
 		levelDisplay.text = "" + count;
@@ -314,7 +314,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorsMultiplyBonus += .1f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("#,###0") + " %";
 		levelDisplay.text = "" + count;
@@ -342,7 +342,7 @@ public class Build : MonoBehaviour {
 		animal[9].baseCost *= 1.1f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 
@@ -391,7 +391,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorIncomeBonus += 1;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + $ " + benefit.ToString("f2") + "/ visitor";
 		levelDisplay.text = "" + count;
@@ -416,7 +416,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorsMultiplyBonus += .5f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("#,###0") + " %";
 		levelDisplay.text = "" + count;
@@ -443,7 +443,7 @@ public class Build : MonoBehaviour {
 		animal[13].baseCost *= 1.1f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.4f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.4f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 
@@ -488,7 +488,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorIncomeBonus += 5;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + $ " + benefit.ToString("f2") + "/ visitor";
 		levelDisplay.text = "" + count;
@@ -513,7 +513,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorsMultiplyBonus += 3;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("#,###0") + " %";
 		levelDisplay.text = "" + count;
@@ -539,7 +539,7 @@ public class Build : MonoBehaviour {
 		animal[12].baseCost *= 1.2f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 
@@ -580,7 +580,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorIncomeBonus += 200;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.25f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		// This income total can grow large, so it uses the number converter instead of a fixed
 		// format.
@@ -607,7 +607,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorsMultiplyBonus += 50;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("#,###0") + " %";
 		levelDisplay.text = "" + count;
@@ -633,7 +633,7 @@ public class Build : MonoBehaviour {
 		animal[19].baseCost *= 1.2f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.3f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 
@@ -674,7 +674,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorIncomeBonus += 1000;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.35f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.35f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + $ " + benefit.ToString("#,###0") + "/ visitor";
 		levelDisplay.text = "" + count;
@@ -699,7 +699,7 @@ public class Build : MonoBehaviour {
 		Visitors.visitorsMultiplyBonus += 300;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("#,###0") + " %";
 		levelDisplay.text = "" + count;
@@ -727,7 +727,7 @@ public class Build : MonoBehaviour {
 		animal[21].baseCost *= 1.1f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 
@@ -810,7 +810,7 @@ public class Build : MonoBehaviour {
 		animal[26].baseCost *= 1.1f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 
@@ -891,7 +891,7 @@ public class Build : MonoBehaviour {
 		animal[31].baseCost *= 1.15f;
 		Stats.improvementMoneySpent += cost;
 
-		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, (float) count) * (1-improvementPricePermBoost));
+		cost = Mathf.Round(baseCost * Mathf.Pow(1.5f, count) * (1-improvementPricePermBoost));
 		costDisplay.text = "$ " + NumberConverter.Instance.GetNumberIntoString(cost, false, false);
 		benefitDisplay.text = "Total: + " + benefit.ToString("f0") + " %";
 

@@ -1654,7 +1654,7 @@ public partial class SaveLoad : MonoBehaviour {
 			Visitors.visitorIncomeBonus = data.visitorIncomeBonus;
 			Visitors.visitorsBonus = data.visitorsBonus;
 			Visitors.visitorsBoost = data.visitorsBoost;
-			Visitors.visitors = Mathf.Round((Mathf.Pow((float)Stats.speciesOwned, 2.53f) + Visitors.visitorsBonus) * Visitors.visitorsBoost * Visitors.visitorsMultiplyBonus);
+			Visitors.visitors = Mathf.Round((Mathf.Pow(Stats.speciesOwned, 2.53f) + Visitors.visitorsBonus) * Visitors.visitorsBoost * Visitors.visitorsMultiplyBonus);
 			Visitors.visitorIncomeTotal = (Visitors.visitorIncome + Visitors.visitorIncomeBonus) * Visitors.visitorIncomeMultiplier;
 			Visitors.incomePerSec = Visitors.visitors * Visitors.visitorIncomeTotal;
 			visitors.VisitorsDisplay.text = string.Empty + Visitors.visitors.ToString ("#,###0");

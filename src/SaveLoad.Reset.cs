@@ -332,7 +332,7 @@ public partial class SaveLoad : UnityEngine.MonoBehaviour
         // species gives 2^2.53 ≈ 5.78, plus 1 is ≈ 6.78, which rounds to 7. This depends on the
         // assignments above to speciesOwned and to the Visitors fields, so it must stay after
         // them.
-        Visitors.visitors = UnityEngine.Mathf.Round((UnityEngine.Mathf.Pow((float) Stats.speciesOwned, 2.53f) + Visitors.visitorsBonus) * Visitors.visitorsBoost * Visitors.visitorsMultiplyBonus);
+        Visitors.visitors = UnityEngine.Mathf.Round((UnityEngine.Mathf.Pow(Stats.speciesOwned, 2.53f) + Visitors.visitorsBonus) * Visitors.visitorsBoost * Visitors.visitorsMultiplyBonus);
         // Per-visitor income is the base income plus the improvement bonus, so 0.2 + 0 = 0.2 at
         // reset.
         Visitors.visitorIncomeTotal = Visitors.visitorIncome + Visitors.visitorIncomeBonus;

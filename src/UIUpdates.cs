@@ -217,7 +217,7 @@ public class UIUpdates : MonoBehaviour {
 
 			// Below three improvements scrolling is off and the height is fixed, placed at -683.
 			improvementScrollRectHeight = 1366;
-			improvementScrollRectY = (float)improvementScrollRectHeight / -2f;
+			improvementScrollRectY = improvementScrollRectHeight / -2f;
             improvementScrollRect.sizeDelta = new Vector2(0f, improvementScrollRectHeight);
             improvementScrollRect.anchoredPosition = new Vector2(0f, improvementScrollRectY);
         }
@@ -239,7 +239,7 @@ public class UIUpdates : MonoBehaviour {
 			improvementScrollRect1.enabled = false;
 
 			improvementScrollRectHeight = 1366;
-			improvementScrollRectY = (float)improvementScrollRectHeight / -2f;
+			improvementScrollRectY = improvementScrollRectHeight / -2f;
             improvementScrollRect.sizeDelta = new Vector2(0f, improvementScrollRectHeight);
             improvementScrollRect.anchoredPosition = new Vector2(0f, improvementScrollRectY);
         }
@@ -254,7 +254,7 @@ public class UIUpdates : MonoBehaviour {
             // There are 250 units per unlocked animal plus 50. With 6 animals: 1550.
             achievementScrollRectHeight = (stats.animalsUnlockedOnce * 250) + 50;
 
-            achievementScrollRectY = (float)achievementScrollRectHeight / -2f;
+            achievementScrollRectY = achievementScrollRectHeight / -2f;
             achievementScrollRect.sizeDelta = new Vector2(0f, achievementScrollRectHeight);
             achievementScrollRect.anchoredPosition = new Vector2(0f, achievementScrollRectY);
         }
@@ -263,7 +263,7 @@ public class UIUpdates : MonoBehaviour {
             achievementScrollRect1.enabled = false;
 
             achievementScrollRectHeight = 1285;
-            achievementScrollRectY = (float)achievementScrollRectHeight / -2f;
+            achievementScrollRectY = achievementScrollRectHeight / -2f;
             achievementScrollRect.sizeDelta = new Vector2(0f, achievementScrollRectHeight);
             achievementScrollRect.anchoredPosition = new Vector2(0f, achievementScrollRectY);
         }
