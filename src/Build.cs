@@ -81,18 +81,12 @@ public class Build : MonoBehaviour {
 			// Cash trade boost is a multiplier, so subtracting 1 gives the added part. Example:
 			// 1.2 shows as 20.00%.
 			benefitPretty = (tradeCashPermBoost - 1) * 100;
-			Text b = benefitDisplay;
-			string text = "Total: + " + tradeGemPermBoost + " Gems and + " + benefitPretty.ToString("f2") + "% Cash";
-			benefitDisplay.text = text;
-			b.text = text;
+			benefitDisplay.text = "Total: + " + tradeGemPermBoost + " Gems and + " + benefitPretty.ToString("f2") + "% Cash";
 			costDisplay.text = " x " + scienceCost;
 		} else if (upgradeName == "idleTimeBoost") {
 			// maxIdleTime is in seconds; each idle upgrade adds 900, which is 15 minutes.
 			benefitPretty = maxIdleTime / 60f;
-			Text b2 = benefitDisplay;
-			string text2 = "Total: " + benefitPretty.ToString("f0") + " Minutes";
-			benefitDisplay.text = text2;
-			b2.text = text2;
+			benefitDisplay.text = "Total: " + benefitPretty.ToString("f0") + " Minutes";
 			costDisplay.text = " x " + scienceCost;
 		}
 
@@ -1046,10 +1040,7 @@ public class Build : MonoBehaviour {
 
 			costDisplay.text = "x " + scienceCost;
 			benefitPretty = (tradeCashPermBoost - 1) * 100;
-			Text b = benefitDisplay;
-			string text = "Total: + " + tradeGemPermBoost + " Gems and + " + benefitPretty.ToString("f2") + "% Cash";
-			benefitDisplay.text = text;
-			b.text = text;
+			benefitDisplay.text = "Total: + " + tradeGemPermBoost + " Gems and + " + benefitPretty.ToString("f2") + "% Cash";
 			Stats.upgradesPermPurchased++;
 		}
 	}
@@ -1069,10 +1060,7 @@ public class Build : MonoBehaviour {
 
 			costDisplay.text = "x " + scienceCost;
 			benefitPretty = maxIdleTime / 60f;
-			Text b = benefitDisplay;
-			string text = "Total: " + benefitPretty.ToString("f0") + " Minutes";
-			benefitDisplay.text = text;
-			b.text = text;
+			benefitDisplay.text = "Total: " + benefitPretty.ToString("f0") + " Minutes";
 			Stats.upgradesPermPurchased++;
 		}
 	}

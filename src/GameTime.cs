@@ -52,8 +52,7 @@ public class GameTime : MonoBehaviour
         {
         currentDate = System.DateTime.Now;
         // Reads the DateTime binary form stored as a string under "sysString".
-        long temp = System.Convert.ToInt64(PlayerPrefs.GetString("sysString"));
-        System.DateTime closeDate = System.DateTime.FromBinary(temp);
+        System.DateTime closeDate = System.DateTime.FromBinary(System.Convert.ToInt64(PlayerPrefs.GetString("sysString")));
         System.TimeSpan timeAway = currentDate.Subtract(closeDate);
 
         secondsSinceClose = timeAway.TotalSeconds;
