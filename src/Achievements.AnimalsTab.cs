@@ -13,7 +13,7 @@ public partial class Achievements : MonoBehaviour
 	/// then repeats forever at a fixed interval. It must be started as a coroutine, because calling
 	/// it directly only creates the iterator and runs none of the body.
 	/// </summary>
-	public IEnumerator AchievementsMethod2()
+	public IEnumerator AnimalAchievementsRefresh()
 	{
 
 		// This runs only once, before the refresh loop starts. An animal unlocked later will still

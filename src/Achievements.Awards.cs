@@ -494,27 +494,27 @@ public partial class Achievements : MonoBehaviour
 	{
 		// Every award writes its sprite through myImageComponent, the pop-up's image.
 		myImageComponent = achievementImage.GetComponent<Image>();
-		StartCoroutine("AchievementsMethod");
+		StartCoroutine("AchievementCheckLoop");
 	}
 
 	public void AchievementsMethod2Start()
 	{
-		StartCoroutine("AchievementsMethod2");
+		StartCoroutine("AnimalAchievementsRefresh");
 	}
 
 	public void AchievementsMethod2Stop()
 	{
-		StopCoroutine("AchievementsMethod2");
+		StopCoroutine("AnimalAchievementsRefresh");
 	}
 
 	public void AchievementsMethod3Start()
 	{
-		StartCoroutine("AchievementsMethod3");
+		StartCoroutine("GoalAchievementsRefresh");
 	}
 
 	public void AchievementsMethod3Stop()
 	{
-		StopCoroutine("AchievementsMethod3");
+		StopCoroutine("GoalAchievementsRefresh");
 	}
 
 	/// <summary>

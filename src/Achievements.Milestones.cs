@@ -15,7 +15,7 @@ public partial class Achievements : MonoBehaviour
 	/// the same title text, description text and sprite, so the last one to fire in a pass is what
 	/// those fields hold when the pass ends.
 	/// </summary>
-	IEnumerator AchievementsMethod() 
+	IEnumerator AchievementCheckLoop() 
 	{ 
 		for ( ; ; ) 
 		{

@@ -287,7 +287,7 @@ public partial class Achievements : MonoBehaviour
     /// twelve goals need 84 stars (indices 0 to 83). They also need twelve entries in goalText,
     /// progressBarGoal and goalImage, and achievementSprite must reach index 204.
     /// </summary>
-    public IEnumerator AchievementsMethod3()
+    public IEnumerator GoalAchievementsRefresh()
     {
         while (true)
         {

@@ -373,9 +373,9 @@ public class Events : MonoBehaviour
     public void BirthRateBoost()
         {
 
-        var rng = UnityEngine.Random.Range(0, 101);
+        var roll = UnityEngine.Random.Range(0, 101);
 
-        if (rng > 20)
+        if (roll > 20)
             {
             randomAnimal = UnityEngine.Random.Range(0, Stats.speciesOwned);
 
@@ -400,7 +400,7 @@ public class Events : MonoBehaviour
 
             StartCoroutine(achievements.AchievementDisplay());
             }
-        else if (rng <= 21 && Stats.speciesOwned > 2)
+        else if (roll <= 21 && Stats.speciesOwned > 2)
             {
             randomAnimal = UnityEngine.Random.Range(0, Stats.speciesOwned);
 

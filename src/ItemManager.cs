@@ -64,7 +64,7 @@ public class ItemManager : MonoBehaviour
     {
         SpeedControl.gameSpeed = 1f;
         MatingSpeedCalc();
-        StartCoroutine("MyMethod");
+        StartCoroutine("BirthDeathLoop");
 
         uiUpdates.BirthRateUpdate();
         uiUpdates.DeathRateUpdate();
@@ -83,19 +83,19 @@ public class ItemManager : MonoBehaviour
     
     public void StartMyMethod()
     {
-        StartCoroutine("MyMethod");
+        StartCoroutine("BirthDeathLoop");
     }
 
     public void StopMyMethod()
     {
-        StopCoroutine("MyMethod");
+        StopCoroutine("BirthDeathLoop");
     }
 
     public void BirthDeath()
     {
-        float a = UnityEngine.Random.Range(0, 101);
+        float roll = UnityEngine.Random.Range(0, 101);
 
-        if (a < birthRate && a > deathRate && count < maxCount)
+        if (roll < birthRate && roll > deathRate && count < maxCount)
         {
             count++;
             animalsBorn++;
@@ -105,7 +105,7 @@ public class ItemManager : MonoBehaviour
             StartCoroutine(textColorChanger.textColorChangerBorn());
 			
         }
-        else if (a < deathRate && count > 0 && a > birthRate)
+        else if (roll < deathRate && count > 0 && roll > birthRate)
         {
             count--;
             animalsDead++;
@@ -114,14 +114,14 @@ public class ItemManager : MonoBehaviour
             countDisplay.text = count.ToString("#,###0") + " / " + maxCount.ToString("#,###0");
         }
 
-        if (a < deathRate && count > 0)
+        if (roll < deathRate && count > 0)
         {
             StartCoroutine(textColorChanger.textColorChangerDead());
         }
         
     }
 
-    private IEnumerator MyMethod()
+    private IEnumerator BirthDeathLoop()
     {
         while (true)
             {

@@ -488,7 +488,7 @@ public class UIManager : MonoBehaviour
         uP37 = false;
         uP38 = false;
         uP39 = false;
-        StartCoroutine("DeactivateObject");
+        StartCoroutine("DeactivateUpgradePanel");
 
 	}
 
@@ -501,7 +501,7 @@ public class UIManager : MonoBehaviour
         topPanel.transform.SetAsLastSibling();
         // Cancels a pending deactivate from a recent close; otherwise the panel would turn off
         // just after reopening.
-        StopCoroutine("DeactivateObject");
+        StopCoroutine("DeactivateUpgradePanel");
         upgradePanel1.SetActive(true);
 		upgradePanel.SetBool ("isHidden", false);
 		if (uPNAME == 0)
@@ -634,7 +634,7 @@ public class UIManager : MonoBehaviour
 	/// 0.25 and the achievement reward 0.15. Changing an animation length needs the matching wait
 	/// changed with it.
 	/// </summary>
-	public IEnumerator DeactivateObject()
+	public IEnumerator DeactivateUpgradePanel()
 	{
 		yield return new WaitForSeconds(0.25f);
 		upgradePanel1.SetActive(false);

@@ -31,59 +31,59 @@ public class Visitors : MonoBehaviour
         visitors = Mathf.Round((Mathf.Pow(Stats.speciesOwned, 2.53f) + visitorsBonus) * visitorsBoost * visitorsMultiplyBonus);
 
 
-        string visitors1;
+        string visitorsText;
 
         //Visitors will be displayed as a shortened string if they get too big
         if (visitors >= 1000000000000000000000000000000000f)
         {
-            visitors1 = (visitors / 1000000000000000000000000000000000f).ToString("f3") + " D";
+            visitorsText = (visitors / 1000000000000000000000000000000000f).ToString("f3") + " D";
         }
         else if (visitors >= 1000000000000000000000000000000f)
         {
-            visitors1 = (visitors / 1000000000000000000000000000000f).ToString("f3") + " N";
+            visitorsText = (visitors / 1000000000000000000000000000000f).ToString("f3") + " N";
         }
         else if (visitors >= 1000000000000000000000000000f)
         {
-            visitors1 = (visitors / 1000000000000000000000000000f).ToString("f3") + " O";
+            visitorsText = (visitors / 1000000000000000000000000000f).ToString("f3") + " O";
         }
         else if (visitors >= 1000000000000000000000000f)
         {
-            visitors1 = (visitors / 1000000000000000000000000f).ToString("f3") + " S";
+            visitorsText = (visitors / 1000000000000000000000000f).ToString("f3") + " S";
         }
         else if (visitors >= 1000000000000000000000f)
         {
-            visitors1 = (visitors / 1000000000000000000000f).ToString("f3") + " s";
+            visitorsText = (visitors / 1000000000000000000000f).ToString("f3") + " s";
         }
         else if (visitors >= 1000000000000000000f)
         {
-            visitors1 = (visitors / 1000000000000000000f).ToString("f3") + " Q";
+            visitorsText = (visitors / 1000000000000000000f).ToString("f3") + " Q";
         }
         else if (visitors >= 1000000000000000f)
         {
-            visitors1 = (visitors / 1000000000000000f).ToString("f3") + " q";
+            visitorsText = (visitors / 1000000000000000f).ToString("f3") + " q";
         }
         else if (visitors >= 1000000000000f)
         {
-            visitors1 = (visitors / 1000000000000f).ToString("f3") + " Tri";
+            visitorsText = (visitors / 1000000000000f).ToString("f3") + " Tri";
         }
         else if (visitors >= 1000000000f)
         {
-            visitors1 = (visitors / 1000000000f).ToString("f3") + " Bil";
+            visitorsText = (visitors / 1000000000f).ToString("f3") + " Bil";
         }
         else if (visitors >= 1000000f)
         {
-            visitors1 = (visitors / 1000000f).ToString("f3") + " Mil";
+            visitorsText = (visitors / 1000000f).ToString("f3") + " Mil";
         }
         else if (visitors >= 1000f)
         {
-            visitors1 = "" + visitors.ToString("#,###0");
+            visitorsText = "" + visitors.ToString("#,###0");
         }
         else
         {
-            visitors1 = "" + visitors.ToString("#,###0");
+            visitorsText = "" + visitors.ToString("#,###0");
         }
 
-        VisitorsDisplay.text = "" + visitors1;
+        VisitorsDisplay.text = "" + visitorsText;
 
         visitorIncomeTotal = (visitorIncome + visitorIncomeBonus) * visitorIncomeMultiplier;
 
