@@ -168,7 +168,7 @@ public partial class Achievements : MonoBehaviour
 		// awarded this time. A signed-out player gets no report.
 		if (Social.localUser.authenticated && Stats.boostCount >= 1)
 		{
-			PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_BOOST_APPRENTICE", 100, (bool success) =>
+			PlayGamesPlatform.Instance.ReportProgress(GPGSIds.achievement_boost_apprentice, 100, (bool success) =>
 				{
 					Debug.Log("Boost Apprentice " + success);
 				});
@@ -254,7 +254,7 @@ public partial class Achievements : MonoBehaviour
 		// flags say.
 		if (Social.localUser.authenticated && Stats.tradeCount >= 1)
 		{
-			PlayGamesPlatform.Instance.ReportProgress("ACHIEVEMENT_ID_TRADE_APPRENTICE", 100, (bool success) =>
+			PlayGamesPlatform.Instance.ReportProgress(GPGSIds.achievement_trade_apprentice, 100, (bool success) =>
 				{
 					Debug.Log("Trade Apprentice " + success);
 				});

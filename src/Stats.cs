@@ -491,13 +491,13 @@ public class Stats : MonoBehaviour
             // seconds shows as 2 minutes.
             idleTimeConverted = Build.maxIdleTime / 60;
             maxIdleTimeDisplay.text = "Max Idle Time: " + idleTimeConverted + " Minutes";
-            totalVisitorsDisplay.text = "Visitors: " + Visitors.visitors.ToString("#,###0"); ;
+            totalVisitorsDisplay.text = "Visitors: " + Visitors.visitors.ToString("#,###0");
             visitorIncomeDisplay.text = "Visitor Income: $ " + NumberConverter.Instance.GetNumberIntoString(Visitors.incomePerSec, false, false) + " /sec";
             incomePerVisitorDisplay.text = "Income Per Visitor: $" + NumberConverter.Instance.GetNumberIntoString(Visitors.visitorIncomeTotal, false, false);
             visitorsTotalIncomeDisplay.text = "Total Income From Visitors: $" + NumberConverter.Instance.GetNumberIntoString(visitorsTotalIncome, false, false);
 
-            tradeCountDisplay.text = "Trades Completed: " + tradeCount.ToString("#,###0"); ;
-            tradeGemsDisplay.text = "Gems Earned from Trades: " + tradeGems.ToString("#,###0"); ;
+            tradeCountDisplay.text = "Trades Completed: " + tradeCount.ToString("#,###0");
+            tradeGemsDisplay.text = "Gems Earned from Trades: " + tradeGems.ToString("#,###0");
             tradeCashDisplay.text = "Cash Earned from Trades: $ " + NumberConverter.Instance.GetNumberIntoString(tradeCash, false, false);
 
             zooAge = DateTime.Now - zooStart;
@@ -570,7 +570,7 @@ public class Stats : MonoBehaviour
             freeGiftCountDisplay.text = "Free Gifts: " + Events.freeGiftCount.ToString("#,###0");
             freeGiftTotalValueDisplay.text = "Free Gift Total Cash: $ " + NumberConverter.Instance.GetNumberIntoString(Events.freeGiftTotalValue, false, false) ;
             freeGiftTotalValueGemDisplay.text = "Free Gift Total Gems: " + Events.freeGiftTotalValueGem.ToString("#,###0");
-            zoosSoldDisplay.text = "Zoos Sold: " + zoosSold.ToString("#,###0"); ;
+            zoosSoldDisplay.text = "Zoos Sold: " + zoosSold.ToString("#,###0");
 
             currentZooStartDateDisplay.text = "Current Zoo Founded On " + currentZooStartDate;
 
@@ -750,7 +750,7 @@ public class Stats : MonoBehaviour
         // Moves the current gem deadline earlier by one interval of the new level. At level 2 that
         // is 4 hours earlier, so a level-up speeds up the gem in progress, and a deadline already
         // in the past pays out on the next timer pass.
-        gemTimeEnd = gemTimeEnd.AddSeconds(-gemProductionRate); ;
+        gemTimeEnd = gemTimeEnd.AddSeconds(-gemProductionRate);
         WeightUpdateSummary();
         weightSlider.value = weight / weightMax;
         weightDisplay.text = (NumberConverter.Instance.GetNumberIntoString(weight, true, false)) + " / " + NumberConverter.Instance.GetNumberIntoString(weightMax, true, false);
