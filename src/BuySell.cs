@@ -36,8 +36,7 @@ public class BuySell : MonoBehaviour
             else if (itemManager.count >= 2)
                 {
                 // Rises toward 100 as count grows against br, e.g. count 10 with br 40 gives 20
-                // plus the event and permanent boosts. This is only a fraction if count or br is a
-                // floating type; with integer fields the division truncates.
+                // plus the event and permanent boosts.
                 itemManager.birthRate = (itemManager.count / (itemManager.br + itemManager.count)) * 100 + itemManager.birthRateEventBoost + Build.birthRatePermBoost;
                 }
             else

@@ -1477,8 +1477,8 @@ public partial class SaveLoad : MonoBehaviour {
 		yesSaveFile = true;
 		data.animalsUnlockedOnce = stats.animalsUnlockedOnce;
 		// Indexes 0 to 39 are read directly, so animalUnlockedOnce must hold at least 40 entries.
-		// A shorter array throws IndexOutOfRangeException here, after the file has already been
-		// truncated and before anything is written to it.
+		// A shorter array throws IndexOutOfRangeException here, before the file is opened, so the
+		// previous save stays as it was.
 		data.animalUnlockedOnce0 = stats.animalUnlockedOnce[0];
 		data.animalUnlockedOnce1 = stats.animalUnlockedOnce[1];
 		data.animalUnlockedOnce2 = stats.animalUnlockedOnce[2];

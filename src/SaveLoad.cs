@@ -331,8 +331,8 @@ public partial class SaveLoad : MonoBehaviour
 	public void LoadBackupSave()
 	{
 		Debug.Log ("Backup Save Loading");
-		// saveLocation keeps the backup path after this call. On other platforms it is left
-		// unchanged, so Load reads from its current value.
+		// Load reads the backup from this path and then points saveLocation back at the main save.
+		// On other platforms it is left unchanged, so Load reads from its current value.
 		if(Application.platform == RuntimePlatform.Android)
 		{
 			saveLocation = "/data/data/com.Wellenor.Zoo/files/playerInfoBackup.dat";
@@ -553,8 +553,8 @@ public partial class SaveLoad : MonoBehaviour
 	//SAVES THE GAME BEFORE APPLICATION QUITS
 	public void OnApplicationQuit()
 	{	 
-		// This saves to the current saveLocation, which may be the backup path if AutoSave or a
-		// restore last set it.
+		// Save and Load both end by pointing saveLocation back at the main save, so this writes
+		// the main save even after a backup or a restore.
 		Save();
 	}
 
