@@ -920,8 +920,8 @@ public class UIManager : MonoBehaviour
 
     public void panelIsHiddenFalse12()
     {
-		// Unlike most Show methods, this one activates the help panel and brings it to the front
-		// itself, so callers do not need to.
+		// Unlike most panelIsHiddenFalse methods, this one activates the help panel and brings it
+		// to the front itself, so callers do not need to.
 		helpPanel1.SetActive(true);
         helpPanel1.transform.SetAsLastSibling();
         helpPanel.SetBool("HelpIsHidden", false);
